@@ -1,0 +1,54 @@
+using System;
+using SLua;
+[UnityEngine.Scripting.Preserve]
+public class Lua_UnityEngine_SystemLanguage_Auto : SLua.LuaObject {
+	[UnityEngine.Scripting.Preserve]
+	static public void reg(IntPtr l) {
+		getEnumTable(l,"SystemLanguage");
+		addMember(l,(int)UnityEngine.SystemLanguage.Afrikaans,"Afrikaans");
+		addMember(l,(int)UnityEngine.SystemLanguage.Arabic,"Arabic");
+		addMember(l,(int)UnityEngine.SystemLanguage.Basque,"Basque");
+		addMember(l,(int)UnityEngine.SystemLanguage.Belarusian,"Belarusian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Bulgarian,"Bulgarian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Catalan,"Catalan");
+		addMember(l,(int)UnityEngine.SystemLanguage.Chinese,"Chinese");
+		addMember(l,(int)UnityEngine.SystemLanguage.Czech,"Czech");
+		addMember(l,(int)UnityEngine.SystemLanguage.Danish,"Danish");
+		addMember(l,(int)UnityEngine.SystemLanguage.Dutch,"Dutch");
+		addMember(l,(int)UnityEngine.SystemLanguage.English,"English");
+		addMember(l,(int)UnityEngine.SystemLanguage.Estonian,"Estonian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Faroese,"Faroese");
+		addMember(l,(int)UnityEngine.SystemLanguage.Finnish,"Finnish");
+		addMember(l,(int)UnityEngine.SystemLanguage.French,"French");
+		addMember(l,(int)UnityEngine.SystemLanguage.German,"German");
+		addMember(l,(int)UnityEngine.SystemLanguage.Greek,"Greek");
+		addMember(l,(int)UnityEngine.SystemLanguage.Hebrew,"Hebrew");
+		addMember(l,(int)UnityEngine.SystemLanguage.Hungarian,"Hungarian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Hungarian,"Hugarian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Icelandic,"Icelandic");
+		addMember(l,(int)UnityEngine.SystemLanguage.Indonesian,"Indonesian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Italian,"Italian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Japanese,"Japanese");
+		addMember(l,(int)UnityEngine.SystemLanguage.Korean,"Korean");
+		addMember(l,(int)UnityEngine.SystemLanguage.Latvian,"Latvian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Lithuanian,"Lithuanian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Norwegian,"Norwegian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Polish,"Polish");
+		addMember(l,(int)UnityEngine.SystemLanguage.Portuguese,"Portuguese");
+		addMember(l,(int)UnityEngine.SystemLanguage.Romanian,"Romanian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Russian,"Russian");
+		addMember(l,(int)UnityEngine.SystemLanguage.SerboCroatian,"SerboCroatian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Slovak,"Slovak");
+		addMember(l,(int)UnityEngine.SystemLanguage.Slovenian,"Slovenian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Spanish,"Spanish");
+		addMember(l,(int)UnityEngine.SystemLanguage.Swedish,"Swedish");
+		addMember(l,(int)UnityEngine.SystemLanguage.Thai,"Thai");
+		addMember(l,(int)UnityEngine.SystemLanguage.Turkish,"Turkish");
+		addMember(l,(int)UnityEngine.SystemLanguage.Ukrainian,"Ukrainian");
+		addMember(l,(int)UnityEngine.SystemLanguage.Vietnamese,"Vietnamese");
+		addMember(l,(int)UnityEngine.SystemLanguage.ChineseSimplified,"ChineseSimplified");
+		addMember(l,(int)UnityEngine.SystemLanguage.ChineseTraditional,"ChineseTraditional");
+		addMember(l,(int)UnityEngine.SystemLanguage.Unknown,"Unknown");
+		popTable(l);
+	}
+}

@@ -1,0 +1,6 @@
+using SLua;
+
+[LuaBinder(7)]
+public class Lua_Registers
+{
+}

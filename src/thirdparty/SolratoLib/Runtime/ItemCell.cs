@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Item cell
+/// </summary>
+[ExecuteInEditMode]
+public class ItemCell : MonoBehaviour
+{
+}
