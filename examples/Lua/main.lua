@@ -1,0 +1,11 @@
+-- The game's start: calls each global function once, then ends the game.
+LogLua("main.lua started at " .. MillisecondNow() .. " ms")
+LogWarningLua("a warning from Lua")
+LogErrorLua("an error logged from Lua")
+LogToFile("main.lua wrote this line to the log file")
+LogLua("screen size: " .. tostring(GetScreenSize()))
+RegisterApplicationPause(function(paused) LogLua("paused: " .. tostring(paused)) end)
+RegisterApplicationFocus(function(focused) LogLua("focused: " .. tostring(focused)) end)
+RegisterEndGame(function() LogLua("end-game function ran") end)
+LogLua("engine " .. GameManager:GetInstance():GetEngineVersion())
+GameManager:GetInstance():EndGame()

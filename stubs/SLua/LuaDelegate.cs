@@ -1,0 +1,33 @@
+// Replacement for SLua's LuaDelegate (SLua): a Lua function held in the registry, called with the arguments pushed before it.
+using System;
+using KeraLua;
+
+namespace SLua
+{
+    public class LuaDelegate : IDisposable
+    {
+        readonly IntPtr l;
+        public int reference;
+
+        public LuaDelegate(IntPtr l, int reference)
+        {
+            this.l = l;
+            this.reference = reference;
+        }
+
+        // Calls the function with the nargs values on top of the stack; false (and the error logged) when it fails.
+        public bool pcall(int nargs, int nresults)
+        {
+            var s = LuaDLL.L(l);
+            s.RawGetInteger(LuaRegistry.Index, reference);
+            s.Insert(-(nargs + 1));
+            return LuaState.pcall(l, nargs, nresults);
+        }
+
+        public void Dispose()
+        {
+            if (reference > 0 && LuaState.main != null && !LuaState.main.closed) LuaDLL.L(l).Unref(LuaRegistry.Index, reference);
+            reference = 0;
+        }
+    }
+}

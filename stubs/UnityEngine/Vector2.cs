@@ -1,0 +1,42 @@
+// Stand-in for Unity's Vector2 (UnityEngine): a 2D vector/point with Unity's math, equality and formatting.
+using System;
+using System.Globalization;
+
+namespace UnityEngine
+{
+    public struct Vector2 : IEquatable<Vector2>
+    {
+        public float x;
+        public float y;
+
+        public Vector2(float x, float y) { this.x = x; this.y = y; }
+
+        public static Vector2 zero { get { return new Vector2(0f, 0f); } }
+        public static Vector2 one { get { return new Vector2(1f, 1f); } }
+
+        public float magnitude { get { return (float)Math.Sqrt(x * x + y * y); } }
+        public float sqrMagnitude { get { return x * x + y * y; } }
+
+        public static float Distance(Vector2 a, Vector2 b) { return (a - b).magnitude; }
+
+        public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0f); }
+
+        public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
+
+        // As in Unity, vectors closer than 1e-5 count as equal.
+        public static bool operator ==(Vector2 lhs, Vector2 rhs) { return (lhs - rhs).sqrMagnitude < 1e-10f; }
+        public static bool operator !=(Vector2 lhs, Vector2 rhs) { return !(lhs == rhs); }
+
+        public bool Equals(Vector2 other) { return x.Equals(other.x) && y.Equals(other.y); }
+        public override bool Equals(object other) { return other is Vector2 v && Equals(v); }
+        public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2); }
+
+        public override string ToString() { return ToString("F2"); }
+
+        public string ToString(string format)
+        {
+            CultureInfo c = CultureInfo.InvariantCulture;
+            return "(" + x.ToString(format, c) + ", " + y.ToString(format, c) + ")";
+        }
+    }
+}
