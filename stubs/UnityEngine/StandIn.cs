@@ -21,6 +21,11 @@ namespace UnityEngine
         static readonly Dictionary<KeyValuePair<Type, string>, MethodInfo[]> s_Methods = new Dictionary<KeyValuePair<Type, string>, MethodInfo[]>();
         static bool s_InEndOfFrame;
 
+        // Work that finishes over the frames (web requests): each is asked at the start of every frame until it answers true.
+        static readonly List<Func<bool>> s_Pending = new List<Func<bool>>();
+
+        internal static void AddPending(Func<bool> poll) { s_Pending.Add(poll); }
+
         sealed class Invocation
         {
             public MonoBehaviour owner;
@@ -36,6 +41,7 @@ namespace UnityEngine
         {
             float step = frameDelta > 0f ? frameDelta : Time.captureFramerate > 0 ? 1f / Time.captureFramerate : 1f / 60f;
             Time.Advance(step);
+            foreach (Func<bool> poll in s_Pending.ToArray()) if (poll()) s_Pending.Remove(poll);
             List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
             foreach (GameObject go in Hierarchy(false))
                 foreach (Component c in go.m_Components)
@@ -90,6 +96,7 @@ namespace UnityEngine
             s_Roots.Clear();
             s_Coroutines.Clear();
             s_Invokes.Clear();
+            s_Pending.Clear();
             s_PendingDestroy.Clear();
             quitRequested = false;
             frameDelta = 0f;

@@ -43,6 +43,10 @@ public class Lua_Registers
             Lua_AssetBundleLoader_AutoEX.reg,
             Lua_TreeListItemType_AutoEX.reg,
             Lua_LineDrawer_AutoEX.reg,
+            Lua_UnityEngine_Networking_UnityWebRequest_Auto.reg,
+            Lua_UnityEngine_Networking_DownloadHandler_Auto.reg,
+            Lua_UnityEngine_Networking_UploadHandler_Auto.reg,
+            Lua_NetHelper_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

@@ -106,7 +106,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 3)
+            else if (_g == 3 && matchType(l, 3, typeof(UnityEngine.CachedAssetBundle)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -118,7 +118,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 3)
+            else if (_g == 3 && matchType(l, 3, typeof(UnityEngine.Hash128)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -130,7 +130,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 3)
+            else if (_g == 3 && matchType(l, 3, typeof(System.UInt32)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -159,7 +159,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
         try
         {
             int _g = LuaDLL.lua_gettop(l) - 1;
-            if (_g == 2)
+            if (_g == 2 && matchType(l, 3, typeof(System.String)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -169,7 +169,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 2)
+            else if (_g == 2 && matchType(l, 3, typeof(System.Byte[])))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -196,7 +196,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
         try
         {
             int _g = LuaDLL.lua_gettop(l) - 1;
-            if (_g == 2)
+            if (_g == 2 && matchType(l, 3, typeof(System.Collections.Generic.List<UnityEngine.Networking.IMultipartFormSection>)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -206,7 +206,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 2)
+            else if (_g == 2 && matchType(l, 3, typeof(System.Collections.Generic.Dictionary<System.String, System.String>)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -216,7 +216,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 2)
+            else if (_g == 2 && matchType(l, 3, typeof(System.String)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
@@ -226,7 +226,7 @@ public class Lua_UnityEngine_Networking_UnityWebRequest_Auto : LuaObject
                 LuaObject.pushValue(l, _o);
                 return 1;
             }
-            else if (_g == 2)
+            else if (_g == 2 && matchType(l, 3, typeof(UnityEngine.WWWForm)))
             {
                 System.String uri;
                 LuaObject.checkType(l, 2, out uri);
