@@ -154,7 +154,7 @@ public class Lua_UnityEngine_Input_Auto : LuaObject {
 	static public int GetKey(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1 && matchType(l,2,typeof(UnityEngine.KeyCode))){
 				UnityEngine.KeyCode a1;
 				checkEnum(l,2,out a1);
 				var ret=UnityEngine.Input.GetKey(a1);
@@ -180,7 +180,7 @@ public class Lua_UnityEngine_Input_Auto : LuaObject {
 	static public int GetKeyDown(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1 && matchType(l,2,typeof(UnityEngine.KeyCode))){
 				UnityEngine.KeyCode a1;
 				checkEnum(l,2,out a1);
 				var ret=UnityEngine.Input.GetKeyDown(a1);
@@ -206,7 +206,7 @@ public class Lua_UnityEngine_Input_Auto : LuaObject {
 	static public int GetKeyUp(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1 && matchType(l,2,typeof(UnityEngine.KeyCode))){
 				UnityEngine.KeyCode a1;
 				checkEnum(l,2,out a1);
 				var ret=UnityEngine.Input.GetKeyUp(a1);

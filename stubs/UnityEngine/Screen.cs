@@ -8,6 +8,9 @@ namespace UnityEngine
         public static int width { get { return s_Width; } }
         public static int height { get { return s_Height; } }
 
+        // Kept as set: a desktop's screen does not turn.
+        public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
+
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             s_Width = width;
@@ -18,6 +21,7 @@ namespace UnityEngine
         {
             s_Width = 1920;
             s_Height = 1080;
+            orientation = ScreenOrientation.LandscapeLeft;
         }
     }
 }

@@ -72,6 +72,15 @@ namespace UnityEngine
 
         public static void SendFocus(bool focus) { SendToAll("OnApplicationFocus", focus); }
 
+        // Input: a key (or mouse button, KeyCode.Mouse0 on) goes down or up; the game sees it from the next frame.
+        public static void SetKey(KeyCode key, bool down) { Input.SetKey(key, down); }
+
+        // Input: the mouse moves there; its move shows in the "Mouse X"/"Mouse Y" axes in the next frame.
+        public static void SetMousePosition(Vector3 position) { Input.SetMousePosition(position); }
+
+        // Input: the fingers on the screen from now on (none: no touches).
+        public static void SetTouches(params Touch[] touches) { Input.SetTouches(touches); }
+
         static void SendToAll(string methodName, object value)
         {
             foreach (GameObject go in Hierarchy(false))
@@ -79,7 +88,7 @@ namespace UnityEngine
                     if (c is MonoBehaviour && !c.m_Destroyed) Send(c, methodName, value);
         }
 
-        // Drops the whole scene without messages; the clock, the screen and the quit request go back to their start.
+        // Drops the whole scene without messages; the clock, the screen, the input, the prefs, the loaded bundles, the frame timings and the quit request go back to their start.
         public static void Reset()
         {
             foreach (GameObject go in Hierarchy(true))
@@ -95,6 +104,11 @@ namespace UnityEngine
             frameDelta = 0f;
             Time.Reset();
             Screen.Reset();
+            Input.Reset();
+            PlayerPrefs.Reset();
+            AssetBundle.Reset();
+            FrameTimingManager.Reset();
+            ScalableBufferManager.Reset();
         }
 
         // ---- scene ----

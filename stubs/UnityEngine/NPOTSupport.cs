@@ -1,0 +1,10 @@
+// Stand-in for Unity's NPOTSupport (UnityEngine): how far textures whose sides are not powers of two are supported.
+namespace UnityEngine
+{
+    public enum NPOTSupport
+    {
+        None = 0,
+        Restricted = 1,
+        Full = 2,
+    }
+}
