@@ -43,6 +43,11 @@ public class Lua_Registers
             Lua_AssetBundleLoader_AutoEX.reg,
             Lua_TreeListItemType_AutoEX.reg,
             Lua_LineDrawer_AutoEX.reg,
+            Lua_RMI_CLuaCdeSerializestream_Manual.reg,
+            Lua_RMI_CLuaSessionManager_Manual.reg,
+            Lua_RMI_CLuaCdeOutgoing_Manual.reg,
+            Lua_RMI_CDELuaMessageHandler_Manual.reg,
+            Lua_RMI_CMd5Encrypt_Manual.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

@@ -689,7 +689,7 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                 o.readException(out string name, out int code);
                 LuaObject.pushValue(l, name);
                 LuaObject.pushValue(l, code);
-                return 1;
+                return 2;
             }
             return 0;
         }
