@@ -66,6 +66,11 @@ public class Lua_Registers
             Lua_UnityEngine_Networking_DownloadHandler_Auto.reg,
             Lua_UnityEngine_Networking_UploadHandler_Auto.reg,
             Lua_NetHelper_AutoEX.reg,
+            Lua_RMI_CLuaCdeSerializestream_Manual.reg,
+            Lua_RMI_CLuaSessionManager_Manual.reg,
+            Lua_RMI_CLuaCdeOutgoing_Manual.reg,
+            Lua_RMI_CDELuaMessageHandler_Manual.reg,
+            Lua_RMI_CMd5Encrypt_Manual.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
