@@ -325,7 +325,7 @@ public class Lua_UnityEngine_Collider_Auto : LuaObject {
 				var ret042 = me.Raycast(v0,out v1,v2);
 				pushValue(l,ret042);
 				pushValue(l,(object)v1);
-				return 1;
+				return 2;
 			}
 		}
 		catch(Exception e){

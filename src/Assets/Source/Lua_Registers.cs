@@ -9,6 +9,9 @@ public class Lua_Registers
     public static Action<IntPtr>[] BindList = new Action<IntPtr>[][]
     {
         Lua_UnityEngine_Registers.BindList,
+        Lua_UnityEngine_ParticleSystemModule_Registers.BindList,
+        Lua_UnityEngine_PhysicsModule_Registers.BindList,
+        Lua_UnityEngine_TextRenderingModule_Registers.BindList,
         new Action<IntPtr>[]
         {
             Lua_UnityEngine_Object_Auto.reg,
@@ -35,7 +38,6 @@ public class Lua_Registers
             Lua_UnityEngine_SpritePackingRotation_Auto.reg,
             Lua_UnityEngine_SpriteTileMode_Auto.reg,
             Lua_UnityEngine_StereoTargetEyeMask_Auto.reg,
-            Lua_UnityEngine_FontStyle_Auto.reg,
             Lua_Array_Manual.reg,
             Lua_GameManager_AutoEX.reg,
             Lua_DebugManager_AutoEX.reg,
@@ -47,6 +49,7 @@ public class Lua_Registers
             Lua_UnityEngine_Networking_DownloadHandler_Auto.reg,
             Lua_UnityEngine_Networking_UploadHandler_Auto.reg,
             Lua_NetHelper_AutoEX.reg,
+            Lua_UnityEngine_ParticleSystem_Manual.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

@@ -28,7 +28,7 @@ public class Lua_UnityEngine_Font_Auto : LuaObject {
 	static public int CreateDynamicFontFromOSFont(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l) - 1;
-			if(argc == 2){
+			if(argc == 2 && matchType(l,2,typeof(String[]))){
 				String[] a1;
 				checkArray(l,2,out a1);
 				System.Int32 a2;
@@ -227,7 +227,7 @@ public class Lua_UnityEngine_Font_Auto : LuaObject {
 				System.Boolean ret=self.GetCharacterInfo(a1,out a2);
 				pushValue(l,ret);
 				pushValue(l,a2);
-				return 1;
+				return 2;
 			}
 			else if(argc == 3){
 				UnityEngine.Font self=(UnityEngine.Font)checkSelf(l);
@@ -244,7 +244,7 @@ public class Lua_UnityEngine_Font_Auto : LuaObject {
 				System.Boolean ret=self.GetCharacterInfo(a1,out a2,a3);
 				pushValue(l,ret);
 				pushValue(l,a2);
-				return 1;
+				return 2;
 			}
 			else if(argc == 4){
 				UnityEngine.Font self=(UnityEngine.Font)checkSelf(l);
@@ -263,7 +263,7 @@ public class Lua_UnityEngine_Font_Auto : LuaObject {
 				System.Boolean ret=self.GetCharacterInfo(a1,out a2,a3,a4);
 				pushValue(l,ret);
 				pushValue(l,a2);
-				return 1;
+				return 2;
 			}
 		}
 		catch(Exception e) {

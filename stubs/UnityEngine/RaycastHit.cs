@@ -1,0 +1,15 @@
+// Stand-in for Unity's RaycastHit (UnityEngine): where a ray met a collider, filled by Collider.Raycast.
+namespace UnityEngine
+{
+    public struct RaycastHit
+    {
+        internal Collider m_Collider;
+
+        public Vector3 point { get; set; }
+        public Vector3 normal { get; set; }
+        public float distance { get; set; }
+        public Collider collider { get { return m_Collider; } }
+        public Rigidbody rigidbody { get { return m_Collider != null ? m_Collider.attachedRigidbody : null; } }
+        public Transform transform { get { Rigidbody body = rigidbody; return body != null ? body.transform : m_Collider != null ? m_Collider.transform : null; } }
+    }
+}
