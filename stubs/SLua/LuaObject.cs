@@ -22,6 +22,7 @@ namespace SLua
                 s.PushCopy(-1);
                 s.SetGlobal(name);
             }
+            LuaState.main.tableNames[s.ToPointer(-1)] = name;
         }
 
         public static void openTypeTable(IntPtr l, string name, string parent = null)
@@ -279,10 +280,10 @@ namespace SLua
                 case LuaType.None:
                 case LuaType.Nil: return !t.IsValueType || Nullable.GetUnderlyingType(t) != null;
                 case LuaType.Number: return t == typeof(object) || t.IsEnum || (t.IsPrimitive && t != typeof(bool));
-                case LuaType.String: return t == typeof(object) || t == typeof(string);
+                case LuaType.String: return t == typeof(object) || t == typeof(string) || t == typeof(Type);
                 case LuaType.Boolean: return t == typeof(object) || t == typeof(bool);
                 case LuaType.Function: return t == typeof(object) || t == typeof(LuaDelegate) || typeof(Delegate).IsAssignableFrom(t);
-                case LuaType.Table: return t == typeof(object) || t.IsArray || isVector(t);
+                case LuaType.Table: return t == typeof(object) || t == typeof(Type) || t.IsArray || isVector(t);
                 case LuaType.UserData:
                     object o = ObjectCache.instance.get(userdataId(l, p));
                     return o != null && (t.IsInstanceOfType(o) || (isVector(t) && isVector(o.GetType())));
@@ -304,6 +305,13 @@ namespace SLua
             }
             if (nt != null) t = nt;
             if (t == typeof(object)) return toObject(l, p);
+            if (t == typeof(Type) && (lt == LuaType.String || lt == LuaType.Table))
+            {
+                string name;
+                if (lt == LuaType.String) name = s.ToString(p, false);
+                else if (!LuaState.main.tableNames.TryGetValue(s.ToPointer(p), out name)) throw new ArgumentException(string.Format("expected a type table at argument {0}", p));
+                return findType(name);
+            }
             if (t == typeof(LuaDelegate))
             {
                 if (lt != LuaType.Function) throw new ArgumentException(string.Format("expected function at argument {0}, got {1}", p, s.TypeName(lt)));
@@ -347,6 +355,32 @@ namespace SLua
                 if (t.IsArray) return toArray(l, p, t.GetElementType());
             }
             throw new ArgumentException(string.Format("expected {0} at argument {1}, got {2}", t.Name, p, s.TypeName(lt)));
+        }
+
+        static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
+
+        // The type that a type table or a name stands for: its full name, else its short name (a Unity object's first).
+        static Type findType(string name)
+        {
+            Type found;
+            if (types.TryGetValue(name, out found)) return found;
+            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (a.IsDynamic) continue;
+                Type[] all;
+                try { all = a.GetTypes(); }
+                catch (System.Reflection.ReflectionTypeLoadException e) { all = e.Types; }
+                foreach (Type t in all)
+                {
+                    if (t == null || (t.FullName != name && t.Name != name)) continue;
+                    if (t.FullName == name) { found = t; break; }
+                    if (found == null || (!typeof(UnityEngine.Object).IsAssignableFrom(found) && typeof(UnityEngine.Object).IsAssignableFrom(t))) found = t;
+                }
+                if (found != null && found.FullName == name) break;
+            }
+            if (found == null) throw new ArgumentException("no type named " + name);
+            types[name] = found;
+            return found;
         }
 
         // A Lua value as C# sees it when any type will do.

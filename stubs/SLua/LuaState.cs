@@ -17,6 +17,8 @@ namespace SLua
         internal bool closed;
         internal int weakRef;
         internal readonly Dictionary<Type, int> metatables = new Dictionary<Type, int>();
+        // The names of the type tables, by their address: a type table given where C# takes a System.Type.
+        internal readonly Dictionary<IntPtr, string> tableNames = new Dictionary<IntPtr, string>();
         // Lua errors caught since the start (script load or run failures, failed calls into Lua).
         public static int errorCount;
 
