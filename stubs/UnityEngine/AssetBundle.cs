@@ -1,5 +1,7 @@
 // Stand-in for Unity's AssetBundle (UnityEngine): a bundle file is a zip archive, under the data path when its path is relative;
-// each entry is an asset, loaded as a TextAsset of its bytes and named after its file without the extension. A name finds an entry
+// each entry is an asset, named after its file without the extension: a TextAsset of its bytes; the entry "AssetBundleManifest"
+// as the manifest its text describes; asked for as art (a texture, font, shader, material, prefab...) it is a blank placeholder
+// of that type, as the stand-in has no art. What an entry is, the first request decides. A name finds an entry
 // by its path in the archive, its file name, or its file name without the extension, in any case. The same asset is given each time.
 // As in Unity, a bundle file can't be loaded again while it is loaded, and Unload ends the bundle (and, if asked, its assets).
 using System;
@@ -65,10 +67,39 @@ namespace UnityEngine
             if (name == null) throw new ArgumentNullException("name", "The input asset name cannot be null.");
             if (type == null) throw new ArgumentNullException("type", "The input type cannot be null.");
             string key = Find(name.ToLowerInvariant());
-            if (key == null || !type.IsAssignableFrom(typeof(TextAsset))) return null;
+            if (key == null) return null;
             if (!m_Assets.TryGetValue(key, out Object asset) || !asset)
-                m_Assets[key] = asset = new TextAsset(m_Entries[key]) { name = Path.GetFileNameWithoutExtension(key) };
-            return asset;
+            {
+                asset = Make(key, type);
+                if (asset == null) return null;
+                asset.name = Path.GetFileNameWithoutExtension(key);
+                m_Assets[key] = asset;
+            }
+            return type.IsInstanceOfType(asset) ? asset : null;
+        }
+
+        Object Make(string key, Type type)
+        {
+            if (Path.GetFileNameWithoutExtension(key) == "assetbundlemanifest" && type.IsAssignableFrom(typeof(AssetBundleManifest)))
+                return new AssetBundleManifest(System.Text.Encoding.UTF8.GetString(m_Entries[key]));
+            if (type.IsAssignableFrom(typeof(TextAsset))) return new TextAsset(m_Entries[key]);
+            if (type == typeof(GameObject)) return new GameObject(Path.GetFileNameWithoutExtension(key), false);
+            if (!typeof(Object).IsAssignableFrom(type) || typeof(Component).IsAssignableFrom(type) || type.IsAbstract
+                || type.GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
+                return null;
+            return (Object)Activator.CreateInstance(type, true);
+        }
+
+        // Every entry that loads as that type.
+        public Object[] LoadAllAssets(Type type)
+        {
+            List<Object> all = new List<Object>();
+            foreach (string key in m_Entries.Keys)
+            {
+                Object asset = LoadAsset(key, type);
+                if (asset != null) all.Add(asset);
+            }
+            return all.ToArray();
         }
 
         string Find(string name)

@@ -60,6 +60,8 @@ public class Lua_Registers
             Lua_DebugManager_AutoEX.reg,
             Lua_MaterialBase_AutoEX.reg,
             Lua_AssetBundleLoader_AutoEX.reg,
+            Lua_FileUtil_AutoEX.reg,
+            Lua_FilterUtil_AutoEX.reg,
             Lua_TreeListItemType_AutoEX.reg,
             Lua_LineDrawer_AutoEX.reg,
             Lua_UnityEngine_Networking_UnityWebRequest_Auto.reg,

@@ -253,11 +253,14 @@ public class ResourceUpdater : UnityEngine.MonoBehaviour
             thread.Start();
         }
         
+        // The engine's version as a number: 0 when it is not one (Unity's version string is not).
+        int engineVersion;
+        int.TryParse(GameManager.GetInstance().GetEngineVersion(), out engineVersion);
         foreach (ResourceInfo ri in m_updateResMap.Values)
         {
             if (ri.resLevel == 1)
             {
-                if (ri.resPackage > GameManager.GetInstance().GetEngineVersion())
+                if (ri.resPackage > engineVersion)
                 {
                     lock (m_waitDownloadListMutex)
                     {

@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using SharpCompress.Compressors.LZMA;
+using UnityEngine;
+using Xunit;
+
+public class ResourceTests
+{
+    // A static file server on 127.0.0.1: the files given, by path; 404 for the rest.
+    sealed class FileServer : IDisposable
+    {
+        readonly HttpListener listener = new HttpListener();
+        readonly Dictionary<string, byte[]> files;
+        public readonly string url;
+
+        public FileServer(Dictionary<string, byte[]> files)
+        {
+            this.files = files;
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            url = "http://127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port + "/";
+            l.Stop();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            Task.Run(Serve);
+        }
+
+        async Task Serve()
+        {
+            while (true)
+            {
+                HttpListenerContext c;
+                try { c = await listener.GetContextAsync(); }
+                catch (Exception) { return; }
+                bool found = files.TryGetValue(c.Request.Url.AbsolutePath.TrimStart('/'), out byte[] body);
+                c.Response.StatusCode = found ? 200 : 404;
+                c.Response.OutputStream.Write(found ? body : Encoding.UTF8.GetBytes("not found"));
+                c.Response.Close();
+            }
+        }
+
+        public void Dispose() { listener.Close(); }
+    }
+
+    static string Md5(byte[] data) { return Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant(); }
+
+    static void WriteBundle(string path, Dictionary<string, string> entries)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        using ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Create);
+        foreach (var e in entries)
+            using (var w = new StreamWriter(zip.CreateEntry(e.Key).Open())) w.Write(e.Value);
+    }
+
+    [Fact]
+    public void TheResourceCheckDownloadsTheChangedAndNewFilesAndReportsTheOneTheServerLacks()
+    {
+        byte[] same = Encoding.UTF8.GetBytes("unchanged"), changed = Encoding.UTF8.GetBytes("changed on the server"),
+            added = Encoding.UTF8.GetBytes("a new file"), lost = Encoding.UTF8.GetBytes("the server lost this");
+        using var server = new FileServer(new Dictionary<string, byte[]>
+            { ["res/same.txt"] = same, ["res/changed.txt"] = changed, ["sub/res/new.txt"] = added });
+        string ext = null;
+        var reports = new List<string>();
+        var run = GameRunner.Run("", 3000, frame =>
+        {
+            ResourceManager rm = ResourceManager.GetInstance();
+            if (frame == 1)
+            {
+                rm.Init();
+                ext = rm.extendedPath;
+                Directory.CreateDirectory(ext + "res");
+                File.WriteAllBytes(ext + "res/same.txt", same);
+                File.WriteAllText(ext + "res/changed.txt", "old");
+                File.WriteAllText(ext + "server_res_list.data", string.Join("\n",
+                    "res/same.txt : " + Md5(same) + " : " + same.Length + " : 0 : 1 : 0 : 0",
+                    "res/changed.txt : " + Md5(changed) + " : " + changed.Length + " : 0 : 1 : 0 : 0",
+                    "sub/res/new.txt : " + Md5(added) + " : " + added.Length + " : 0 : 2 : 0 : 0",
+                    "res/lost.txt : " + Md5(lost) + " : " + lost.Length + " : 0 : 2 : 0 : 0"));
+                rm.SetDownloadUrlList(new[] { server.url }, new[] { "127.0.0.1" });
+                rm.StartCheckResources("server_res_list.data", 2, (total, done, ex) =>
+                {
+                    reports.Add("compared " + total + " " + done);
+                    rm.StartDownloadResources(1, 1, 2, (size, got, exData) =>
+                    {
+                        reports.Add("downloaded " + size + " " + got + " " + exData);
+                        rm.FailResourceDownload((count, ok, e) => { reports.Add("failed " + count + " " + ok); Application.Quit(); });
+                    }, (size, got, e) => reports.Add("stopped"), (size, got, e) => { });
+                }, (total, done, ex) => { }, "md5-of-the-list");
+            }
+            Thread.Sleep(2);
+        });
+
+        Assert.Empty(run.errors);
+        Assert.Equal(new[]
+        {
+            "compared 4 4",
+            "downloaded " + (changed.Length + added.Length + lost.Length) + " " + (changed.Length + added.Length) + " {\"successType\":0,\"failCount\":1}",
+            "failed 1 0",
+        }, reports.ToArray());
+        Assert.Equal(Md5(changed), Md5(File.ReadAllBytes(ext + "res/changed.txt")));
+        Assert.Equal(Md5(added), Md5(File.ReadAllBytes(ext + "sub/res/new.txt")));
+        Assert.False(File.Exists(ext + "res/lost.txt"));
+    }
+
+    [Fact]
+    public void TheResourceListComesLzmaPackedAndIsSavedWhenItsMd5Matches()
+    {
+        byte[] list = Encoding.UTF8.GetBytes("res/a.txt : 0cc175b9c0f1b6a831c399e269772661 : 1 : 0 : 1 : 0 : 0\n");
+        var packed = new MemoryStream();
+        byte[] props;
+        using (var body = new MemoryStream())
+        {
+            using (var lzma = new LzmaStream(LzmaEncoderProperties.Default, false, body))
+            {
+                lzma.Write(list, 0, list.Length);
+                props = lzma.Properties;
+            }
+            packed.Write(props);
+            packed.Write(BitConverter.GetBytes((long)list.Length));
+            packed.Write(body.ToArray());
+        }
+        using var server = new FileServer(new Dictionary<string, byte[]> { ["list.lzma"] = packed.ToArray() });
+        string ext = null;
+        var reports = new List<string>();
+        var run = GameRunner.Run("", 2000, frame =>
+        {
+            ResourceManager rm = ResourceManager.GetInstance();
+            if (frame == 1)
+            {
+                ext = rm.extendedPath;
+                rm.SetDownloadUrlList(new[] { server.url }, new[] { "127.0.0.1" });
+                rm.StartDownloadResList("server_res_list.data", Md5(list), "list.lzma", 1,
+                    (size, got, e) => { reports.Add("saved " + size); Application.Quit(); }, (size, got, e) => { reports.Add("failed " + e); Application.Quit(); });
+            }
+            Thread.Sleep(2);
+        });
+
+        Assert.Empty(run.errors);
+        Assert.Equal(new[] { "saved " + packed.Length }, reports.ToArray());
+        Assert.Equal(list, File.ReadAllBytes(ext + "server_res_list.data"));
+    }
+
+    [Fact]
+    public void AssetsLoadFromBundlesWithTheirDependenciesAndGoWhenTheLastLoaderIsGiven()
+    {
+        var seen = new List<string>();
+        UnityEngine.Object title = null, icon = null;
+        AssetBundleLoader titleLoader = null, iconLoader = null;
+        var run = GameRunner.Run("", 200, frame =>
+        {
+            ResourceManager rm = ResourceManager.GetInstance();
+            if (frame == 1)
+            {
+                string res = rm.localPath + "resources/";
+                WriteBundle(res + "resources_ui.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] =
+                    "ManifestFileVersion: 0\nAssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: assets/ui/main.unity3d\n"
+                    + "      Dependencies:\n        Dependency_0: assets/ui/common.unity3d\n    Info_1:\n      Name: assets/ui/common.unity3d\n      Dependencies: {}\n" });
+                WriteBundle(res + "resources_art.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+                WriteBundle(res + "resources_map.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+                WriteBundle(res + "assets/ui/main.unity3d", new Dictionary<string, string> { ["title.txt"] = "Welcome" });
+                WriteBundle(res + "assets/ui/common.unity3d", new Dictionary<string, string> { ["icon.png"] = "not really a png" });
+                WriteBundle(res + "assets/ui/stray.unity3d", new Dictionary<string, string> { ["x.txt"] = "in no manifest" });
+                rm.InitLoader(new GameObject("Loader"));
+                titleLoader = rm.LoadAssetAsyn("assets/ui/main.unity3d", "title", typeof(TextAsset), a => { title = a; seen.Add("title " + Time.frameCount); });
+                iconLoader = rm.LoadAsset("Assets/UI/Common.unity3d", "icon", typeof(Texture2D), a => { icon = a; seen.Add("icon " + Time.frameCount + " " + a.name); });
+                rm.LoadAsset("assets/ui/stray.unity3d", "x", typeof(TextAsset), a => seen.Add("stray " + (a == null)));
+            }
+            else if (title != null && seen.Count == 3)
+            {
+                seen.Add(((TextAsset)title).text);
+                rm.DestroyBundleLoader(titleLoader);
+                seen.Add("after title: " + (bool)title + " " + (bool)icon);
+                rm.DestroyBundleLoader(iconLoader);
+                seen.Add("after icon: " + (bool)icon);
+                Application.Quit();
+            }
+        });
+
+        Assert.Empty(run.errors);
+        Assert.Equal("icon 1 icon", seen[0]);
+        Assert.Equal("stray True", seen[1]);
+        Assert.Matches("^title ([2-9]|[1-9][0-9]+)$", seen[2]);
+        Assert.Equal(new[] { "Welcome", "after title: False True", "after icon: False" }, seen.GetRange(3, 3).ToArray());
+    }
+
+    [Fact]
+    public void LuaFiltersTextAndAppendsItToAFile()
+    {
+        var run = GameRunner.Run(@"
+            print(FilterUtil:FilterString('hi\tthere 😀!'))
+            print(FilterUtil:FilterStringEx('a<b>c', {60, 62}))
+            FileUtil:AppendTextToFile('notes/chat.txt', 'one ')
+            FileUtil:AppendTextToFile('notes/chat.txt', 'two')", 1);
+
+        Assert.Equal(new[] { "hithere !", "abc" }, run.logs.ToArray());
+        Assert.Equal("one two", File.ReadAllText(Path.Combine(run.dataPath, "PersistentData/notes/chat.txt")));
+    }
+}
