@@ -69,9 +69,12 @@ public class GameManager : MonoBehaviour
         restart = true;
     }
 
-    public string GetEngineVersion()
+    // The engine's version as the number ResourceUpdater compares packages with: the major of Application.unityVersion.
+    public int GetEngineVersion()
     {
-        return Application.unityVersion;
+        int major;
+        int.TryParse(Application.unityVersion.Split('.')[0], out major);
+        return major;
     }
 
     void endLua()
