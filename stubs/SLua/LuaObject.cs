@@ -221,6 +221,21 @@ namespace SLua
             pushObject(l, o);
         }
 
+        // Pushes o as pushValue does; when neither its class nor a base class has a type table, it is seen through typeName's.
+        public static void pushValue(IntPtr l, object o, string typeName)
+        {
+            pushValue(l, o);
+            if (userdataId(l, -1) == 0) return;
+            var s = LuaDLL.L(l);
+            s.GetMetaTable(-1);
+            if (s.GetField(-1, "__index") == LuaType.Nil)
+            {
+                if (s.GetGlobal(typeName) == LuaType.Table) s.SetField(-3, "__index");
+                else s.Pop(1);
+            }
+            s.Pop(2);
+        }
+
         public static void pushEnum(IntPtr l, int e) { LuaDLL.L(l).PushInteger(e); }
 
         // ---- Lua to C# ----

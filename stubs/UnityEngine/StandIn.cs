@@ -54,6 +54,7 @@ namespace UnityEngine
             }
             foreach (MonoBehaviour mb in behaviours)
                 if (mb.m_Started && Runs(mb)) Send(mb, "Update", null);
+            DG.Tweening.Core.TweenManager.Update();
             foreach (MonoBehaviour mb in behaviours)
                 if (mb.m_Started && Runs(mb)) Send(mb, "LateUpdate", null);
             StepCoroutines();
@@ -116,6 +117,7 @@ namespace UnityEngine
             AssetBundle.Reset();
             FrameTimingManager.Reset();
             ScalableBufferManager.Reset();
+            DG.Tweening.Core.TweenManager.Reset();
         }
 
         // ---- scene ----

@@ -66,6 +66,9 @@ public class Lua_Registers
             Lua_UnityEngine_Networking_DownloadHandler_Auto.reg,
             Lua_UnityEngine_Networking_UploadHandler_Auto.reg,
             Lua_NetHelper_AutoEX.reg,
+            Lua_Dotween_Tweener_Manual.reg,
+            Lua_Dotween_TweenerCore_Manual.reg,
+            Lua_UnityEngine_Transform_Manual.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

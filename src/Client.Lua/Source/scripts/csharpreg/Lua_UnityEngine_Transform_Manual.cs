@@ -4,7 +4,6 @@ using System.Linq;
 using UnityEngine;
 using SLua;
 using DG.Tweening;
-using UnityEngine.UI;
 using KEngine;
 
 [UnityEngine.Scripting.Preserve]
@@ -234,12 +233,12 @@ public class Lua_UnityEngine_Transform_Manual : LuaObject
                     else
                         break;
                 }
-                float arg2 = (float)opParams[n];
+                float arg2 = Convert.ToSingle(opParams[n]);
 
                 n++;
                 PathType arg3 = n < count && opParams[n] != null ? StringHelper.StringToPathType((string)(opParams[n++])) : PathType.Linear;
                 PathMode arg4 = n < count && opParams[n] != null ? StringHelper.StringToPathMode((string)(opParams[n++])) : PathMode.Full3D;
-                int arg5 = n < count && opParams[n] != null ? (int)(opParams[n++]) : 10;
+                int arg5 = n < count && opParams[n] != null ? Convert.ToInt32(opParams[n++]) : 10;
                 
                 var ret = self.DOPath(path.ToArray(), arg2, arg3, arg4, arg5);
                 pushValue(l, ret, "Tweener");
@@ -283,10 +282,10 @@ public class Lua_UnityEngine_Transform_Manual : LuaObject
                     else
                         break;
                 }
-                float arg2 = (float)opParams[n++];
+                float arg2 = Convert.ToSingle(opParams[n++]);
                 PathType arg3 = n < count && opParams[n] != null ? StringHelper.StringToPathType((string)(opParams[n++])) : PathType.Linear;
                 PathMode arg4 = n < count && opParams[n] != null ? StringHelper.StringToPathMode((string)(opParams[n++])) : PathMode.Full3D;
-                int arg5 = n < count && opParams[n] != null ? (int)(opParams[n++]) : 10;
+                int arg5 = n < count && opParams[n] != null ? Convert.ToInt32(opParams[n++]) : 10;
 
                 var ret = self.DOLocalPath(path.ToArray(), arg2, arg3, arg4, arg5);
                 pushValue(l, ret, "Tweener");

@@ -1,0 +1,29 @@
+// Stand-in for Unity's Material (UnityEngine): a shader and the named properties set on it (a property exists once set).
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Material : Object
+    {
+        readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
+
+        public Material(Shader shader) { this.shader = shader; }
+
+        public Shader shader { get; set; }
+
+        // The main colour, the property "_Color".
+        public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
+
+        public bool HasProperty(string name) { return m_Properties.ContainsKey(name); }
+
+        public void SetColor(string name, Color value) { m_Properties[name] = value; }
+
+        // Black when the property is no colour (Unity logs that too).
+        public Color GetColor(string name)
+        {
+            if (m_Properties.TryGetValue(name, out object v) && v is Color c) return c;
+            Debug.LogError("Material doesn't have a color property '" + name + "'");
+            return new Color(0f, 0f, 0f, 0f);
+        }
+    }
+}
