@@ -76,6 +76,9 @@ public class Lua_Registers
             Lua_RMI_CDELuaMessageHandler_Manual.reg,
             Lua_RMI_CMd5Encrypt_Manual.reg,
             Lua_UnityEngine_ParticleSystem_Manual.reg,
+            Lua_Dotween_Tweener_Manual.reg,
+            Lua_Dotween_TweenerCore_Manual.reg,
+            Lua_UnityEngine_Transform_Manual.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
