@@ -168,8 +168,6 @@ namespace UnityEngine
             return null;
         }
 
-        public T GetComponentInParent<T>() { return (T)(object)GetComponentInParent(typeof(T)); }
-
         public Component[] GetComponentsInParent(Type type) { return GetComponentsInParent(type, false); }
 
         public Component[] GetComponentsInParent(Type type, bool includeInactive)
