@@ -39,4 +39,27 @@ public class AudioTests
         Assert.Equal(new[] { "PlayOneShot was called with a null AudioClip." }, run.warnings.ToArray());
         Assert.Empty(run.errors);
     }
+
+    [Fact]
+    public void PlayGrowUpFadesTheVolumeInAndStopGrowUpFadesItOutThenStops()
+    {
+        var run = GameRunner.Run(@"
+            local src, step = nil, 0
+            RegisterApplicationFocus(function()
+                step = step + 1
+                src = src or GameObject:Find('music'):GetComponent('AudioSource')
+                if step == 1 then src:PlayGrowUp(1, true, 0.8)
+                elseif step == 2 then
+                    print(src:GetIsPlaying(), string.format('%.1f', src:GetVolume()))
+                    src:StopGrowUp(0.5)
+                else print(src:GetIsPlaying(), src:GetVolume()) end
+            end)", maxFrames: 100, during: frame =>
+            {
+                if (frame == 1)
+                    new GameObject("music").AddComponent<AudioSource>().clip = AudioClip.Create("theme", 44100, 1, 44100, false);
+                if (frame == 1 || frame == 61 || frame == 100) StandIn.SendFocus(true);
+            });
+
+        Assert.Equal(new[] { "true\t0.8", "false\t0" }, run.logs.ToArray());
+    }
 }

@@ -96,6 +96,7 @@ public class Lua_Registers
             Lua_UnityEngine_Animator_Auto.reg,
             Lua_UnityEditorInternal_AnimatorControllerParameterType_Auto.reg,
             Lua_UnityEngine_AudioSource_Auto.reg,
+            Lua_UnityEngine_AudioSource_Manual.reg,
             Lua_UnityEngine_Microphone_Auto.reg,
             Lua_UnityEngine_WebCamFlags_Auto.reg,
         },
