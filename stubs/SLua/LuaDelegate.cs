@@ -24,6 +24,17 @@ namespace SLua
             return LuaState.pcall(l, nargs, nresults);
         }
 
+        // Calls the function with these arguments; its first result, or null when there is none or the call fails.
+        public object call(params object[] args)
+        {
+            var s = LuaDLL.L(l);
+            int top = s.GetTop();
+            foreach (object a in args) LuaObject.pushValue(l, a);
+            object ret = pcall(args.Length, 1) ? LuaObject.toType(l, -1, typeof(object)) : null;
+            s.SetTop(top);
+            return ret;
+        }
+
         public void Dispose()
         {
             if (reference > 0 && LuaState.main != null && !LuaState.main.closed) LuaDLL.L(l).Unref(LuaRegistry.Index, reference);

@@ -86,6 +86,22 @@ namespace SLua
             pcall(L, args.Length, 0);
         }
 
+        // The function at a global path such as "AkSDK.OnLogin" (tables joined by dots), or null when there is none.
+        public LuaDelegate getFunction(string path)
+        {
+            int top = lua.GetTop();
+            string[] keys = path.Split('.');
+            LuaType t = lua.GetGlobal(keys[0]);
+            for (int i = 1; i < keys.Length && t == LuaType.Table; i++)
+            {
+                t = lua.GetField(-1, keys[i]);
+                lua.Remove(-2);
+            }
+            LuaDelegate f = t == LuaType.Function ? new LuaDelegate(L, LuaDLL.luaS_tofunction(L, -1)) : null;
+            lua.SetTop(top);
+            return f;
+        }
+
         // Runs a file; its folder is where require looks for modules.
         public object doFile(string path)
         {

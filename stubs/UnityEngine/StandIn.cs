@@ -116,6 +116,7 @@ namespace UnityEngine
             AssetBundle.Reset();
             FrameTimingManager.Reset();
             ScalableBufferManager.Reset();
+            Platform.ChannelSdk.Reset();
         }
 
         // ---- scene ----

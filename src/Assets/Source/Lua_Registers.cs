@@ -71,6 +71,12 @@ public class Lua_Registers
             Lua_RMI_CLuaCdeOutgoing_Manual.reg,
             Lua_RMI_CDELuaMessageHandler_Manual.reg,
             Lua_RMI_CMd5Encrypt_Manual.reg,
+            Lua_GlobalObject_AutoEX.reg,
+            Lua_AkSDK_AutoEX.reg,
+            Lua_HjSDK_AutoEX.reg,
+            Lua_JhSDK_AutoEX.reg,
+            Lua_JunhaiIosSDK_AutoEX.reg,
+            Lua_WeltevelIosSDK_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

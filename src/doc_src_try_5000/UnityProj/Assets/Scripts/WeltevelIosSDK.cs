@@ -1,0 +1,55 @@
+using Platform;
+using SLua;
+using UnityEngine;
+
+// The game's wrapper of the Weltevel channel SDK for iOS (sign-in, payment, its own screens, user reports). Calls go to
+// the native SDK; its answers come by UnitySendMessage to the "WeltevelIosSDK" object, and each goes on to Lua's
+// function WeltevelIosSDK.<event>(data) when the game has set one: OnInitSuccess, OnLoginSuccess, OnLoginFailed,
+// OnLogout, OnPaySuccess, OnPayFailed.
+public class WeltevelIosSDK : MonoBehaviour
+{
+    static WeltevelIosSDK receiver;
+    bool initSuccess;   // the receiver got OnInitSuccess
+
+    static string Receiver()
+    {
+        if (receiver == null)
+        {
+            receiver = new GameObject("WeltevelIosSDK").AddComponent<WeltevelIosSDK>();
+            DontDestroyOnLoad(receiver.gameObject);
+        }
+        return receiver.name;
+    }
+
+    // An answer of the native SDK: "<event>|<data>".
+    void OnSDKMessage(string message)
+    {
+        string[] parts = message.Split(new[] { '|' }, 2);
+        if (parts[0] == "OnInitSuccess") initSuccess = true;
+        LuaDelegate f = LuaState.main == null ? null : LuaState.main.getFunction("WeltevelIosSDK." + parts[0]);
+        if (f != null) using (f) f.call(parts.Length > 1 ? parts[1] : "");
+    }
+
+    public static bool IsInitSuccess() { return receiver != null && receiver.initSuccess; }
+
+    public static void Init() { ChannelSdk.Init(Receiver()); }
+
+    public static void Login() { ChannelSdk.Login(Receiver()); }
+
+    public static string GetChannel() { return ChannelSdk.Setting("channel"); }
+
+    public static void Pay(string productId, string cpOrderId, string extendParam)
+    {
+        ChannelSdk.Pay(Receiver(), cpOrderId, productId, extendParam);
+    }
+
+    public static void EnterUserCenter(string roleId, string serverId) { ChannelSdk.Open("userCenter", roleId, serverId); }
+    public static void ShowBBS(string roleId, string serverId) { ChannelSdk.Open("bbs", roleId, serverId); }
+    public static void ShowCustomerService(string roleId, string roleName, string serverId) { ChannelSdk.Open("customerService", roleId, roleName, serverId); }
+
+    public static void SendUserInfo(string type, string roleId, string roleName, int roleLevel, string serverId, string serverName,
+        string vipLevel, string balance, string partyName)
+    {
+        ChannelSdk.Submit("userInfo", type, roleId, roleName, roleLevel, serverId, serverName, vipLevel, balance, partyName);
+    }
+}
