@@ -118,6 +118,7 @@ namespace UnityEngine
             FrameTimingManager.Reset();
             ScalableBufferManager.Reset();
             DG.Tweening.Core.TweenManager.Reset();
+            Platform.ChannelSdk.Reset();
         }
 
         // ---- scene ----

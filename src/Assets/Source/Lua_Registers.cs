@@ -99,6 +99,12 @@ public class Lua_Registers
             Lua_UnityEngine_AudioSource_Manual.reg,
             Lua_UnityEngine_Microphone_Auto.reg,
             Lua_UnityEngine_WebCamFlags_Auto.reg,
+            Lua_GlobalObject_AutoEX.reg,
+            Lua_AkSDK_AutoEX.reg,
+            Lua_HjSDK_AutoEX.reg,
+            Lua_JhSDK_AutoEX.reg,
+            Lua_JunhaiIosSDK_AutoEX.reg,
+            Lua_WeltevelIosSDK_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
