@@ -105,6 +105,8 @@ public class Lua_Registers
             Lua_JhSDK_AutoEX.reg,
             Lua_JunhaiIosSDK_AutoEX.reg,
             Lua_WeltevelIosSDK_AutoEX.reg,
+            Lua_UnityEngine_CanvasGroup_Manual.reg,
+            Lua_UnityEngine_UI_CanvasUpdate_Auto.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
