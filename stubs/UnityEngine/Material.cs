@@ -20,6 +20,14 @@ namespace UnityEngine
         // The main colour, the property "_Color".
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 
+        // The main texture, the property "_MainTex".
+        public Texture mainTexture { get { return m_Properties.TryGetValue("_MainTex", out object v) ? v as Texture : null; } set { m_Properties["_MainTex"] = value; } }
+
+        // The shader's queue (Geometry) unless set.
+        public int renderQueue { get; set; } = 2000;
+
+        public void SetFloat(string name, float value) { m_Properties[name] = value; }
+
         public bool HasProperty(string name) { return m_Properties.ContainsKey(name); }
 
         public void SetColor(string name, Color value) { m_Properties[name] = value; }

@@ -4,5 +4,6 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public Material material { get; set; }
+        public bool enabled { get; set; } = true;
     }
 }

@@ -99,6 +99,7 @@ public class Lua_Registers
             Lua_UnityEngine_AudioSource_Manual.reg,
             Lua_UnityEngine_Microphone_Auto.reg,
             Lua_UnityEngine_WebCamFlags_Auto.reg,
+            Lua_CameraController_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
