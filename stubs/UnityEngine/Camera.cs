@@ -1,8 +1,12 @@
-// Stand-in for Unity's Camera (UnityEngine): a view of the scene; Camera.main is the first enabled one tagged "MainCamera".
+// Stand-in for Unity's Camera (UnityEngine): a view of the scene, its settings kept as set (nothing is drawn);
+// Camera.main is the first enabled one tagged "MainCamera".
 namespace UnityEngine
 {
     public sealed class Camera : Behaviour
     {
+        public float orthographicSize { get; set; } = 5f;
+        public float farClipPlane { get; set; } = 1000f;
+
         public static Camera main
         {
             get

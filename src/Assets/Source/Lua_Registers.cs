@@ -107,6 +107,7 @@ public class Lua_Registers
             Lua_WeltevelIosSDK_AutoEX.reg,
             Lua_UnityEngine_CanvasGroup_Manual.reg,
             Lua_UnityEngine_UI_CanvasUpdate_Auto.reg,
+            Lua_CameraController_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
