@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // The scene's shared objects, found by their names on Init, or made when the scene has none: the main camera (with the
-// CameraController component that the map's camera carries, found by its class name), the UI camera, the main UI and,
+// CameraController component that the map's camera carries), the UI camera, the main UI and,
 // within it, the layer of the head-top infos (Headwear).
 public class GlobalObject
 {
@@ -20,7 +20,7 @@ public class GlobalObject
 
     public Camera MainCamera { get; private set; }
     public Camera UICamera { get; private set; }
-    public MonoBehaviour CameraCtrl { get; private set; }
+    public CameraController CameraCtrl { get; private set; }
     public GameObject MainUI { get; private set; }
     public Transform Headwears { get; private set; }
 
@@ -32,7 +32,7 @@ public class GlobalObject
             MainCamera = new GameObject("Main Camera").AddComponent<Camera>();
             MainCamera.tag = "MainCamera";
         }
-        CameraCtrl = MainCamera.GetComponent("CameraController") as MonoBehaviour;
+        CameraCtrl = MainCamera.GetComponent<CameraController>();
         GameObject uiCamera = FindOrMake("UICamera", null, false);
         UICamera = uiCamera.GetComponent<Camera>();
         if (UICamera == null) UICamera = uiCamera.AddComponent<Camera>();
