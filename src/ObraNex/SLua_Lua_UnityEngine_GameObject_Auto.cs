@@ -806,7 +806,7 @@ public class Lua_UnityEngine_GameObject_Auto : LuaObject
                 self.SendMessageUpwards(arg0);
                 return 1;
             }
-            else if (argc == 3)
+            else if (argc == 3 && matchType(l, 3, typeof(UnityEngine.SendMessageOptions)))
             {
                 UnityEngine.GameObject self = (UnityEngine.GameObject)checkSelf(l);
 
@@ -891,7 +891,7 @@ public class Lua_UnityEngine_GameObject_Auto : LuaObject
                 self.SendMessage(arg0);
                 return 1;
             }
-            else if (argc == 3)
+            else if (argc == 3 && matchType(l, 3, typeof(UnityEngine.SendMessageOptions)))
             {
                 UnityEngine.GameObject self = (UnityEngine.GameObject)checkSelf(l);
 
@@ -976,7 +976,7 @@ public class Lua_UnityEngine_GameObject_Auto : LuaObject
                 self.BroadcastMessage(arg0);
                 return 1;
             }
-            else if (argc == 3)
+            else if (argc == 3 && matchType(l, 3, typeof(UnityEngine.SendMessageOptions)))
             {
                 UnityEngine.GameObject self = (UnityEngine.GameObject)checkSelf(l);
 

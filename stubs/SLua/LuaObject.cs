@@ -279,7 +279,7 @@ namespace SLua
                 case LuaType.None:
                 case LuaType.Nil: return !t.IsValueType || Nullable.GetUnderlyingType(t) != null;
                 case LuaType.Number: return t == typeof(object) || t.IsEnum || (t.IsPrimitive && t != typeof(bool));
-                case LuaType.String: return t == typeof(object) || t == typeof(string);
+                case LuaType.String: return t == typeof(object) || t == typeof(string) || t == typeof(Type);
                 case LuaType.Boolean: return t == typeof(object) || t == typeof(bool);
                 case LuaType.Function: return t == typeof(object) || t == typeof(LuaDelegate) || typeof(Delegate).IsAssignableFrom(t);
                 case LuaType.Table: return t == typeof(object) || t.IsArray || isVector(t);
@@ -304,6 +304,7 @@ namespace SLua
             }
             if (nt != null) t = nt;
             if (t == typeof(object)) return toObject(l, p);
+            if (t == typeof(Type) && lt == LuaType.String) return findType(s.ToString(p, false));
             if (t == typeof(LuaDelegate))
             {
                 if (lt != LuaType.Function) throw new ArgumentException(string.Format("expected function at argument {0}, got {1}", p, s.TypeName(lt)));
@@ -347,6 +348,16 @@ namespace SLua
                 if (t.IsArray) return toArray(l, p, t.GetElementType());
             }
             throw new ArgumentException(string.Format("expected {0} at argument {1}, got {2}", t.Name, p, s.TypeName(lt)));
+        }
+
+        // A type by its full name ("UnityEngine.Transform"), as SLua's scripts name a type argument.
+        static Type findType(string name)
+        {
+            Type found = Type.GetType(name);
+            foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                if (found == null) found = a.GetType(name);
+            if (found == null) throw new ArgumentException("no type named " + name);
+            return found;
         }
 
         // A Lua value as C# sees it when any type will do.

@@ -44,6 +44,59 @@ namespace UnityEngine
             }
         }
 
+        public static Matrix4x4 identity
+        {
+            get
+            {
+                Matrix4x4 m = new Matrix4x4();
+                m.m00 = m.m11 = m.m22 = m.m33 = 1f;
+                return m;
+            }
+        }
+
+        public static Matrix4x4 Scale(Vector3 v)
+        {
+            Matrix4x4 m = new Matrix4x4();
+            m.m00 = v.x; m.m11 = v.y; m.m22 = v.z; m.m33 = 1f;
+            return m;
+        }
+
+        // OpenGL-style projections, as Camera's projectionMatrix gives them: clip z from -1 (near) to 1 (far).
+        public static Matrix4x4 Perspective(float fov, float aspect, float zNear, float zFar)
+        {
+            float f = 1f / (float)Math.Tan(fov * Mathf.Deg2Rad / 2f);
+            Matrix4x4 m = new Matrix4x4();
+            m.m00 = f / aspect; m.m11 = f;
+            m.m22 = (zFar + zNear) / (zNear - zFar); m.m23 = 2f * zFar * zNear / (zNear - zFar);
+            m.m32 = -1f;
+            return m;
+        }
+
+        public static Matrix4x4 Ortho(float left, float right, float bottom, float top, float zNear, float zFar)
+        {
+            Matrix4x4 m = identity;
+            m.m00 = 2f / (right - left); m.m03 = -(right + left) / (right - left);
+            m.m11 = 2f / (top - bottom); m.m13 = -(top + bottom) / (top - bottom);
+            m.m22 = -2f / (zFar - zNear); m.m23 = -(zFar + zNear) / (zFar - zNear);
+            return m;
+        }
+
+        // The point transformed, with the projective divide.
+        public Vector3 MultiplyPoint(Vector3 point)
+        {
+            Vector3 v = MultiplyPoint3x4(point);
+            float w = m30 * point.x + m31 * point.y + m32 * point.z + m33;
+            return w != 0f ? v / w : v;
+        }
+
+        // The point transformed by the affine part only.
+        public Vector3 MultiplyPoint3x4(Vector3 point)
+        {
+            return new Vector3(m00 * point.x + m01 * point.y + m02 * point.z + m03,
+                m10 * point.x + m11 * point.y + m12 * point.z + m13,
+                m20 * point.x + m21 * point.y + m22 * point.z + m23);
+        }
+
         // Translation * rotation * scale.
         public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
         {

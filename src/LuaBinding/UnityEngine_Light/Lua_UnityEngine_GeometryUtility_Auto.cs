@@ -14,7 +14,7 @@ public class Lua_UnityEngine_GeometryUtility_Auto : LuaObject {
 	static public int CalculateFrustumPlanes(IntPtr l) {
 		try {
 			int _argc = LuaDLL.lua_gettop(l);
-			if (_argc - 1 == 1) {
+			if (_argc - 1 == 1 && matchType(l, 2, typeof(UnityEngine.Matrix4x4))) {
 				UnityEngine.Matrix4x4 matrix; 
 				checkValueType(l, 2, out matrix);
 				var ret = UnityEngine.GeometryUtility.CalculateFrustumPlanes(matrix);
@@ -29,7 +29,7 @@ public class Lua_UnityEngine_GeometryUtility_Auto : LuaObject {
 				pushValue(l, ret);
 				return 1;
 			}
-            else if (_argc - 1 == 2)
+            else if (_argc - 1 == 2 && matchType(l, 2, typeof(UnityEngine.Matrix4x4)))
             {
 				UnityEngine.Matrix4x4 matrix;
 				UnityEngine.Plane[] dest;

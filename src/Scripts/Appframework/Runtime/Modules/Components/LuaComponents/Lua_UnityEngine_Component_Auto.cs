@@ -358,7 +358,7 @@ public class Lua_UnityEngine_Component_Auto : LuaObject {
 				self.SendMessageUpwards(a1);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2 && matchType(l,3,typeof(UnityEngine.SendMessageOptions))){
 				Component self=(Component)checkSelf(l);
 				if(self==null){
 					XLog.LogError("SendMessageUpwards:Can't find UnityEngine.Component!!!");
@@ -423,7 +423,7 @@ public class Lua_UnityEngine_Component_Auto : LuaObject {
 				self.SendMessage(a1);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2 && matchType(l,3,typeof(UnityEngine.SendMessageOptions))){
 				Component self=(Component)checkSelf(l);
 				if(self==null){
 					XLog.LogError("SendMessage:Can't find UnityEngine.Component!!!");
@@ -488,7 +488,7 @@ public class Lua_UnityEngine_Component_Auto : LuaObject {
 				self.BroadcastMessage(a1);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2 && matchType(l,3,typeof(UnityEngine.SendMessageOptions))){
 				Component self=(Component)checkSelf(l);
 				if(self==null){
 					XLog.LogError("BroadcastMessage:Can't find UnityEngine.Component!!!");
