@@ -127,6 +127,9 @@ public class Lua_Registers
             Lua_UnityEngine_CanvasGroup_Manual.reg,
             Lua_UnityEngine_UI_CanvasUpdate_Auto.reg,
             Lua_CameraController_AutoEX.reg,
+            Lua_UnityEngine_RectTransformUtility_Manual.reg,
+            Lua_UnityEngine_MeshRenderer_Manual.reg,
+            Lua_Headwear_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
