@@ -118,6 +118,11 @@ namespace UnityEngine
             FrameTimingManager.Reset();
             ScalableBufferManager.Reset();
             DG.Tweening.Core.TweenManager.Reset();
+            Shader.Reset();
+            RenderSettings.Reset();
+            Display.Reset();
+            Camera.SetupCurrent(null);
+            RenderTexture.active = null;
         }
 
         // ---- scene ----

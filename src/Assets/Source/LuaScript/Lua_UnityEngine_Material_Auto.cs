@@ -80,7 +80,7 @@ using UnityEngine.Scripting;
 					pushValue(l,ret);
 					return 1;
 				}
-				else if (argc == 1){
+				else if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -132,7 +132,7 @@ using UnityEngine.Scripting;
 					self.color = v;
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -327,7 +327,7 @@ using UnityEngine.Scripting;
 		static public int HasProperty(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -941,7 +941,7 @@ using UnityEngine.Scripting;
 		static public int SetFloat(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -983,7 +983,7 @@ using UnityEngine.Scripting;
 		static public int SetInt(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1025,7 +1025,7 @@ using UnityEngine.Scripting;
 		static public int SetVector(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1067,7 +1067,7 @@ using UnityEngine.Scripting;
 		static public int SetMatrix(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1109,7 +1109,7 @@ using UnityEngine.Scripting;
 		static public int SetTexture(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1151,7 +1151,7 @@ using UnityEngine.Scripting;
 		static public int SetBuffer(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1193,7 +1193,7 @@ using UnityEngine.Scripting;
 		static public int SetTextureOffset(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1235,7 +1235,7 @@ using UnityEngine.Scripting;
 		static public int SetTextureScale(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1277,7 +1277,7 @@ using UnityEngine.Scripting;
 		static public int SetFloatArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.String)) && matchType(l,3,typeof(System.Single[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1291,7 +1291,7 @@ using UnityEngine.Scripting;
 					self.SetFloatArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.Int32)) && matchType(l,3,typeof(System.Single[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1305,7 +1305,7 @@ using UnityEngine.Scripting;
 					self.SetFloatArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1347,7 +1347,7 @@ using UnityEngine.Scripting;
 		static public int SetColorArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.String)) && matchType(l,3,typeof(UnityEngine.Color[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1361,7 +1361,7 @@ using UnityEngine.Scripting;
 					self.SetColorArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.Int32)) && matchType(l,3,typeof(UnityEngine.Color[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1375,7 +1375,7 @@ using UnityEngine.Scripting;
 					self.SetColorArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1417,7 +1417,7 @@ using UnityEngine.Scripting;
 		static public int SetVectorArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.String)) && matchType(l,3,typeof(UnityEngine.Vector4[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1431,7 +1431,7 @@ using UnityEngine.Scripting;
 					self.SetVectorArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.Int32)) && matchType(l,3,typeof(UnityEngine.Vector4[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1445,7 +1445,7 @@ using UnityEngine.Scripting;
 					self.SetVectorArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1487,7 +1487,7 @@ using UnityEngine.Scripting;
 		static public int SetMatrixArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 2) {
+				if (argc == 2 && matchType(l,2,typeof(System.String)) && matchType(l,3,typeof(UnityEngine.Matrix4x4[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1501,7 +1501,7 @@ using UnityEngine.Scripting;
 					self.SetMatrixArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.Int32)) && matchType(l,3,typeof(UnityEngine.Matrix4x4[]))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1515,7 +1515,7 @@ using UnityEngine.Scripting;
 					self.SetMatrixArray(arg0,arg1);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1557,7 +1557,7 @@ using UnityEngine.Scripting;
 		static public int GetFloat(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1597,7 +1597,7 @@ using UnityEngine.Scripting;
 		static public int GetInt(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1637,7 +1637,7 @@ using UnityEngine.Scripting;
 		static public int GetVector(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1677,7 +1677,7 @@ using UnityEngine.Scripting;
 		static public int GetMatrix(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1717,7 +1717,7 @@ using UnityEngine.Scripting;
 		static public int GetFloatArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1743,7 +1743,7 @@ using UnityEngine.Scripting;
 					pushValue(l,ret);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1785,7 +1785,7 @@ using UnityEngine.Scripting;
 		static public int GetVectorArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1811,7 +1811,7 @@ using UnityEngine.Scripting;
 					pushValue(l,ret);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1853,7 +1853,7 @@ using UnityEngine.Scripting;
 		static public int GetColorArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1879,7 +1879,7 @@ using UnityEngine.Scripting;
 					pushValue(l,ret);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1921,7 +1921,7 @@ using UnityEngine.Scripting;
 		static public int GetMatrixArray(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1947,7 +1947,7 @@ using UnityEngine.Scripting;
 					pushValue(l,ret);
 					return 1;
 				}
-				else if (argc == 2){
+				else if (argc == 2 && matchType(l,2,typeof(System.String))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -1989,7 +1989,7 @@ using UnityEngine.Scripting;
 		static public int GetTexture(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -2029,7 +2029,7 @@ using UnityEngine.Scripting;
 		static public int GetTextureOffset(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{
@@ -2069,7 +2069,7 @@ using UnityEngine.Scripting;
 		static public int GetTextureScale(IntPtr l) {
 			try {
 				int argc = LuaDLL.lua_gettop(l) - 1;
-				if (argc == 1) {
+				if (argc == 1 && matchType(l,2,typeof(System.Int32))) {
 					UnityEngine.Material self = (UnityEngine.Material)checkSelf(l);
 					if (self == null)
 					{

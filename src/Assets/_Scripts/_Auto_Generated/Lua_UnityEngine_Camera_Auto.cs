@@ -1085,7 +1085,7 @@ public class Lua_UnityEngine_Camera_Auto : LuaObject {
 	static public int SetTargetBuffers(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==2){
+			if(argc==2&&matchType(l,2,typeof(UnityEngine.RenderBuffer[]))){
 				UnityEngine.Camera self=(UnityEngine.Camera)checkSelf(l);
 				if(self==null){
 					XLog.LogError("SetTargetBuffers:Can't find UnityEngine.Camera!!!");
@@ -2402,7 +2402,7 @@ public class Lua_UnityEngine_Camera_Auto : LuaObject {
 	static public int RenderToCubemap(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1&&matchType(l,2,typeof(UnityEngine.RenderTexture))){
 				UnityEngine.Camera self=(UnityEngine.Camera)checkSelf(l);
 				if(self==null){
 					XLog.LogError("RenderToCubemap:Can't find UnityEngine.Camera!!!");
@@ -2426,7 +2426,7 @@ public class Lua_UnityEngine_Camera_Auto : LuaObject {
 				LuaObject.pushValue(l,ret);
 				return 1;
 			} 
-			else if(argc==2){
+			else if(argc==2&&matchType(l,2,typeof(UnityEngine.RenderTexture))){
 				UnityEngine.Camera self=(UnityEngine.Camera)checkSelf(l);
 				if(self==null){
 					XLog.LogError("RenderToCubemap:Can't find UnityEngine.Camera!!!");

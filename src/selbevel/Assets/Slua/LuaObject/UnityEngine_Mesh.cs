@@ -649,7 +649,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 	static public int SetVertices(IntPtr l) {
 		try {
                 int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1&&matchType(l,2,typeof(System.Collections.Generic.List<UnityEngine.Vector3>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetVertices:Can't find UnityEngine.Mesh!!!");
@@ -716,7 +716,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 	static public int SetNormals(IntPtr l) {
 		try {
                 int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1&&matchType(l,2,typeof(System.Collections.Generic.List<UnityEngine.Vector3>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetNormals:Can't find UnityEngine.Mesh!!!");
@@ -783,7 +783,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 	static public int SetTangents(IntPtr l) {
 		try {
                 int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1&&matchType(l,2,typeof(System.Collections.Generic.List<UnityEngine.Vector4>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetTangents:Can't find UnityEngine.Mesh!!!");
@@ -1003,7 +1003,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				pushValue(l,ret);
 				return 1;
 			}
-			else if(argc==1){
+			else if(argc==1&&matchType(l,2,typeof(System.Collections.Generic.List<UnityEngine.Color32>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("GetColors:Can't find UnityEngine.Mesh!!!");
@@ -1037,7 +1037,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 	static public int SetColors(IntPtr l) {
 		try {
                 int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==1){
+			if(argc==1&&matchType(l,2,typeof(System.Collections.Generic.List<UnityEngine.Color32>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetColors:Can't find UnityEngine.Mesh!!!");
@@ -1048,7 +1048,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				self.SetColors(a1);
 				return 1;
 			}
-			else if(argc==1){
+			else if(argc==1&&matchType(l,2,typeof(System.Collections.Generic.List<UnityEngine.Color>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetColors:Can't find UnityEngine.Mesh!!!");
@@ -1126,7 +1126,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 	static public int SetUVs(IntPtr l) {
 		try {
                 int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==2){
+			if(argc==2&&matchType(l,3,typeof(System.Collections.Generic.List<UnityEngine.Vector4>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetUVs:Can't find UnityEngine.Mesh!!!");
@@ -1139,7 +1139,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				self.SetUVs(a1,a2);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2&&matchType(l,3,typeof(System.Collections.Generic.List<UnityEngine.Vector3>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetUVs:Can't find UnityEngine.Mesh!!!");
@@ -1177,7 +1177,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 	static public int GetUVs(IntPtr l) {
 		try {
                 int argc = LuaDLL.lua_gettop(l)-1;
-			if(argc==2){
+			if(argc==2&&matchType(l,3,typeof(System.Collections.Generic.List<UnityEngine.Vector4>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("GetUVs:Can't find UnityEngine.Mesh!!!");
@@ -1190,7 +1190,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				self.GetUVs(a1,a2);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2&&matchType(l,3,typeof(System.Collections.Generic.List<UnityEngine.Vector3>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("GetUVs:Can't find UnityEngine.Mesh!!!");
@@ -1250,7 +1250,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				pushValue(l,ret);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2&&matchType(l,2,typeof(System.Collections.Generic.List<int>))&&matchType(l,3,typeof(int))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("GetTriangles:Can't find UnityEngine.Mesh!!!");
@@ -1315,7 +1315,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				self.triangles=v;
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2&&matchType(l,2,typeof(System.Collections.Generic.List<int>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetTriangles:Can't find UnityEngine.Mesh!!!");
@@ -1341,7 +1341,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				self.SetTriangles(a1,a2);
 				return 1;
 			}
-			else if(argc==3){
+			else if(argc==3&&matchType(l,2,typeof(System.Collections.Generic.List<int>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetTriangles:Can't find UnityEngine.Mesh!!!");
@@ -1371,7 +1371,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				self.SetTriangles(a1,a2,a3);
 				return 1;
 			}
-			else if(argc==4){
+			else if(argc==4&&matchType(l,2,typeof(System.Collections.Generic.List<int>))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("SetTriangles:Can't find UnityEngine.Mesh!!!");
@@ -1429,7 +1429,7 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				pushValue(l,ret);
 				return 1;
 			}
-			else if(argc==2){
+			else if(argc==2&&matchType(l,2,typeof(System.Collections.Generic.List<int>))&&matchType(l,3,typeof(int))){
 				UnityEngine.Mesh self=(UnityEngine.Mesh)checkSelf(l);
                 if(self==null){
                     XLog.LogError("GetIndices:Can't find UnityEngine.Mesh!!!");

@@ -188,7 +188,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -264,7 +264,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -297,7 +297,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -330,7 +330,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -363,7 +363,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -396,7 +396,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -429,7 +429,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -462,7 +462,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(string)) && matchType(l,3,typeof(float[])))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -471,7 +471,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 UnityEngine.Shader.SetGlobalFloatArray(a1, a2);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(int)) && matchType(l,3,typeof(float[])))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -480,7 +480,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 UnityEngine.Shader.SetGlobalFloatArray(a1, a2);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -513,7 +513,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(string)) && matchType(l,3,typeof(UnityEngine.Vector4[])))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -522,7 +522,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 UnityEngine.Shader.SetGlobalVectorArray(a1, a2);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(int)) && matchType(l,3,typeof(UnityEngine.Vector4[])))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -531,7 +531,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 UnityEngine.Shader.SetGlobalVectorArray(a1, a2);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -564,7 +564,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 2)
+            if (argc == 2 && matchType(l,2,typeof(string)) && matchType(l,3,typeof(UnityEngine.Matrix4x4[])))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -573,7 +573,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 UnityEngine.Shader.SetGlobalMatrixArray(a1, a2);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(int)) && matchType(l,3,typeof(UnityEngine.Matrix4x4[])))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -582,7 +582,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 UnityEngine.Shader.SetGlobalMatrixArray(a1, a2);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -615,7 +615,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -646,7 +646,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -677,7 +677,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -708,7 +708,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -739,7 +739,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -770,7 +770,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(int)))
             {
                 int a1;
                 checkType(l, 2, out a1);
@@ -801,7 +801,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -817,7 +817,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 pushValue(l, ret);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -850,7 +850,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -866,7 +866,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 pushValue(l, ret);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -899,7 +899,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
         try
         {
             int argc = SLua.LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1)
+            if (argc == 1 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
@@ -915,7 +915,7 @@ public class Lua_UnityEngine_Shader_Auto : SLua.LuaObject
                 pushValue(l, ret);
                 return 1;
             }
-            else if (argc == 2)
+            else if (argc == 2 && matchType(l,2,typeof(string)))
             {
                 string a1;
                 checkType(l, 2, out a1);
