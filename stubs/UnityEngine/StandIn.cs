@@ -119,6 +119,11 @@ namespace UnityEngine
             ScalableBufferManager.Reset();
             DG.Tweening.Core.TweenManager.Reset();
             Platform.ChannelSdk.Reset();
+            Shader.Reset();
+            RenderSettings.Reset();
+            Display.Reset();
+            Camera.SetupCurrent(null);
+            RenderTexture.active = null;
         }
 
         // ---- scene ----

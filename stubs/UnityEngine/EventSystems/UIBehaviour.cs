@@ -1,10 +1,10 @@
-// Stand-in for Unity's UIBehaviour (UnityEngine.EventSystems): the base of the UI components.
+// Stand-in for Unity's UIBehaviour (UnityEngine.EventSystems): the base of UI components; active when enabled on an active object.
 namespace UnityEngine.EventSystems
 {
     public abstract class UIBehaviour : MonoBehaviour
     {
-        protected UIBehaviour() { }
-
         public virtual bool IsActive() { return isActiveAndEnabled; }
+
+        public bool IsDestroyed() { return this == null; }
     }
 }
