@@ -130,6 +130,11 @@ public class Lua_Registers
             Lua_UnityEngine_RectTransformUtility_Manual.reg,
             Lua_UnityEngine_MeshRenderer_Manual.reg,
             Lua_Headwear_AutoEX.reg,
+            Lua_ShakeScreen_AutoEX.reg,
+            Lua_SimpleFollow_AutoEX.reg,
+            Lua_TurnAround_AutoEX.reg,
+            Lua_RotateModel_AutoEX.reg,
+            Lua_MotionBlend_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
