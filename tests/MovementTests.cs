@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.Video;
 using Xunit;
 
 // Frames are 1/60 s: a speed of 60 moves 1 unit a frame. Objects made in `during` after frame 1 update from frame 2.
@@ -136,5 +137,37 @@ public class MovementTests
         Assert.True(go.GetComponent<Animation>().IsPlaying("run"));
         blend.SampleAnimation(2, 2f);                     // clamped to the end of the clip
         Assert.Equal(4f, go.transform.localPosition.x);
+    }
+
+    [Fact]
+    public void StoppingTheLoginShowVideoTellsTheCallbackStartsTheBackgroundAndRemovesTheShowSoonAfter()
+    {
+        var told = new List<string>();
+        GameObject ui = null;
+        int players = 0;
+        (bool, bool, bool) bgState = default;
+        VideoPlayer bg = null;
+        GameRunner.Run("", 20, frame =>
+        {
+            if (frame == 1)
+            {
+                ui = new GameObject("UICamera");
+                LoginVideo.Prepare();
+                LoginVideo.SetCallback(s => told.Add(s));
+                LoginVideo.PlayShow();
+                LoginVideo.StopShow();
+            }
+            if (frame == 2) players = ui.GetComponents(typeof(VideoPlayer)).Length;
+            if (frame == 20)
+            {
+                bg = (VideoPlayer)Assert.Single(ui.GetComponents(typeof(VideoPlayer)));
+                bgState = (bg.enabled, bg.isPlaying, bg.isLooping);
+            }
+        });
+
+        Assert.Equal(new[] { "" }, told);
+        Assert.Equal(2, players);
+        Assert.Equal((true, true, true), bgState);
+        Assert.EndsWith("agent/login_bg.mp4", bg.url);
     }
 }
