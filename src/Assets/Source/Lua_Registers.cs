@@ -155,6 +155,11 @@ public class Lua_Registers
             Lua_UnityEngine_QualityLevel_Auto.reg,
             Lua_UnityEngine_AnisotropicFiltering_Auto.reg,
             Lua_UnityEngine_LineAlignment_Auto.reg,
+            Lua_ShakeScreen_AutoEX.reg,
+            Lua_SimpleFollow_AutoEX.reg,
+            Lua_TurnAround_AutoEX.reg,
+            Lua_RotateModel_AutoEX.reg,
+            Lua_MotionBlend_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
