@@ -160,6 +160,9 @@ public class Lua_Registers
             Lua_TurnAround_AutoEX.reg,
             Lua_RotateModel_AutoEX.reg,
             Lua_MotionBlend_AutoEX.reg,
+            Lua_ModelMaterial_AutoEX.reg,
+            Lua_MaterialController_AutoEX.reg,
+            Lua_RendererSorting_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
