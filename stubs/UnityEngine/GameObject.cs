@@ -85,6 +85,7 @@ namespace UnityEngine
                 Debug.LogError("Can't add component '" + componentType.Name + "' to " + m_Name + " because such a component is already added to the game object!");
                 return null;
             }
+            RequireComponent.AddRequired(this, componentType);
             Component c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
             if (c is Transform t) StandIn.ReplaceTransform(m_Transform, t);

@@ -26,5 +26,18 @@ namespace UnityEngine
         internal override void SetSize(int w, int h) { m_Width = w; m_Height = h; }
 
         public override TextureDimension dimension { get { return m_Dimension; } set { m_Dimension = value; } }
+
+        static readonly System.Collections.Generic.List<RenderTexture> s_Free = new System.Collections.Generic.List<RenderTexture>();
+
+        // A released temporary one of that size and depth when there is one, else a new one.
+        public static RenderTexture GetTemporary(int width, int height, int depthBuffer)
+        {
+            RenderTexture rt = s_Free.Find(t => t && t.m_Width == width && t.m_Height == height && t.depth == depthBuffer);
+            if (rt == null) return new RenderTexture(width, height, depthBuffer);
+            s_Free.Remove(rt);
+            return rt;
+        }
+
+        public static void ReleaseTemporary(RenderTexture temp) { if (temp && !s_Free.Contains(temp)) s_Free.Add(temp); }
     }
 }

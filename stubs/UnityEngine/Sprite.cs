@@ -12,5 +12,15 @@ namespace UnityEngine
         public Rect textureRect { get { return rect; } }
 
         internal float pixelsPerUnit = 100f;
+
+        // The point it turns and stands on, in pixels from the rect's lower left corner.
+        public Vector2 pivot { get; internal set; }
+
+        // A sprite over that rect of the texture; pivot as a fraction of the rect (0.5, 0.5 its centre).
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+        {
+            if (texture == null) { Debug.LogError("Sprite.Create: texture is null"); return null; }
+            return new Sprite { texture = texture, rect = rect, pivot = new Vector2(rect.width * pivot.x, rect.height * pivot.y) };
+        }
     }
 }

@@ -163,6 +163,10 @@ public class Lua_Registers
             Lua_ModelMaterial_AutoEX.reg,
             Lua_MaterialController_AutoEX.reg,
             Lua_RendererSorting_AutoEX.reg,
+            Lua_PostEffectWave_AutoEX.reg,
+            Lua_ChainLightning_AutoEX.reg,
+            Lua_LineRendererSetting_AutoEX.reg,
+            Lua_EmotionManager_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
