@@ -14,6 +14,10 @@ namespace UnityEngine
         public Transform transform { get { return m_GameObject.m_Transform; } }
         public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
 
+        // After Instantiate's member-by-member copy: the copy takes its own copies of the data that Unity's serialization
+        // copies (not UnityEngine.Objects), and drops what Unity does not copy (runtime listeners, caches).
+        internal virtual void OnCopied() { }
+
         public bool CompareTag(string tag) { return m_GameObject.CompareTag(tag); }
 
         public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }

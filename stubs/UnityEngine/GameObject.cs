@@ -85,6 +85,9 @@ namespace UnityEngine
                 Debug.LogError("Can't add component '" + componentType.Name + "' to " + m_Name + " because such a component is already added to the game object!");
                 return null;
             }
+            foreach (RequireComponent r in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+                foreach (Type required in new[] { r.m_Type0, r.m_Type1 })
+                    if (required != null && GetComponent(required) == null) AddComponent(required);
             Component c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
             if (c is Transform t) StandIn.ReplaceTransform(m_Transform, t);

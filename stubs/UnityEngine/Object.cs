@@ -154,6 +154,8 @@ namespace UnityEngine
             clone.m_Name = source.m_Name + "(Clone)";
             foreach (Object o in map.Values)
                 if (o is Component c) RemapReferences(c, map);
+            foreach (Object o in map.Values)
+                if (o is Component c) c.OnCopied();
             Transform t = clone.m_Transform;
             if (pose != null) { t.m_LocalPosition = pose.Item1; t.m_LocalRotation = pose.Item2; }
             else if (worldSpace)

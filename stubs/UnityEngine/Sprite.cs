@@ -3,5 +3,11 @@ namespace UnityEngine
 {
     public class Sprite : Object
     {
+        // What the UI's Image reads: the texture, the sprite's part of it in pixels, its pixels per world unit, and its
+        // border (left, bottom, right, top) for sliced drawing.
+        public Texture2D texture { get; internal set; }
+        public Rect rect { get; internal set; }
+        public float pixelsPerUnit { get; internal set; } = 100f;
+        public Vector4 border { get; internal set; }
     }
 }

@@ -59,6 +59,7 @@ namespace UnityEngine
                 if (mb.m_Started && Runs(mb)) Send(mb, "LateUpdate", null);
             StepCoroutines();
             RunInvokes();
+            Canvas.SendWillRenderCanvases();
             s_InEndOfFrame = true;
             try { StepCoroutines(); }
             finally { s_InEndOfFrame = false; }
@@ -119,6 +120,7 @@ namespace UnityEngine
             ScalableBufferManager.Reset();
             DG.Tweening.Core.TweenManager.Reset();
             Platform.ChannelSdk.Reset();
+            Canvas.ResetAll();
         }
 
         // ---- scene ----
@@ -165,6 +167,7 @@ namespace UnityEngine
             bool wasActive = t.m_GameObject.activeInHierarchy;
             Vector3 position = t.position, scale = t.lossyScale;
             Quaternion rotation = t.rotation;
+            Transform old = t.m_Parent;
             if ((object)t.m_Parent != null) t.m_Parent.m_Children.Remove(t);
             else s_Roots.Remove(t);
             t.m_Parent = parent;
@@ -186,6 +189,24 @@ namespace UnityEngine
             }
             t.Changed();
             if (placed && wasActive != t.m_GameObject.activeInHierarchy) Refresh(t.m_GameObject);
+            SendHierarchyChanged(t, old, placed);
+        }
+
+        // After a move: OnTransformChildrenChanged to the old and new parents, OnTransformParentChanged to the moved
+        // objects unless they were just made (the enabled MonoBehaviours of active objects).
+        static void SendHierarchyChanged(Transform t, Transform oldParent, bool moved)
+        {
+            foreach (Transform parent in new[] { oldParent, t.m_Parent })
+                if ((object)parent != null) SendToEnabled(parent.m_GameObject, "OnTransformChildrenChanged");
+            if (!moved) return;
+            foreach (Component c in t.m_GameObject.GetComponentsInChildren(typeof(Transform)))
+                SendToEnabled(c.m_GameObject, "OnTransformParentChanged");
+        }
+
+        static void SendToEnabled(GameObject go, string methodName)
+        {
+            foreach (Component c in go.m_Components.ToArray())
+                if (c is MonoBehaviour mb && Runs(mb)) Send(mb, methodName, null);
         }
 
         // A Transform subclass added to a GameObject takes the place of its Transform, with the same place, pose and children.

@@ -5,6 +5,9 @@ namespace UnityEngine
     public struct UIVertex
     {
         public Vector3 position;
+        public Color32 color;
+        public Vector2 uv0;
+        public Vector2 uv1;
     }
 
     public struct UICharInfo

@@ -5,8 +5,8 @@ namespace UnityEngine.EventSystems
     {
         public static EventSystem current { get; set; }
 
-        void OnEnable() { current = this; }
+        protected override void OnEnable() { current = this; }
 
-        void OnDisable() { if (current == this) current = null; }
+        protected override void OnDisable() { if (current == this) current = null; }
     }
 }

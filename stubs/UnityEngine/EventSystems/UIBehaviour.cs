@@ -6,5 +6,18 @@ namespace UnityEngine.EventSystems
         protected UIBehaviour() { }
 
         public virtual bool IsActive() { return isActiveAndEnabled; }
+
+        // True once the component is destroyed.
+        public bool IsDestroyed() { return this == null; }
+
+        protected virtual void Awake() { }
+
+        protected virtual void OnEnable() { }
+
+        protected virtual void OnDisable() { }
+
+        protected virtual void OnDestroy() { }
+
+        protected virtual void OnTransformParentChanged() { }
     }
 }

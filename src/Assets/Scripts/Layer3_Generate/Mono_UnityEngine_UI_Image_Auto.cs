@@ -8,7 +8,6 @@ using Object = UnityEngine.Object;
 using UnityEngine.Scripting;
 using System.Runtime.CompilerServices;
 using DG.Tweening;
-using BP;
 
 [UnityEngine.Scripting.Preserve]
 public class Lua_UnityEngine_UI_Image_Auto : LuaObject {

@@ -1,7 +1,6 @@
 using System;
 using SLua;
 using UnityEngine;
-using UnityEngineInternal;
 using KEngine;
 [UnityEngine.Scripting.PreserveAttribute]
 public class Lua_UnityEngine_UI_LayoutElement_Auto : LuaObject {

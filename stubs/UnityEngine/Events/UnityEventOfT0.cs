@@ -1,0 +1,22 @@
+// Stand-in for Unity's UnityEvent<T0> (UnityEngine.Events): an event with one argument; Invoke calls the listeners added,
+// in the order they were added.
+using System.Collections.Generic;
+
+namespace UnityEngine.Events
+{
+    public abstract class UnityEvent<T0>
+    {
+        readonly List<UnityAction<T0>> m_Listeners = new List<UnityAction<T0>>();
+
+        public void AddListener(UnityAction<T0> call) { if (call != null) m_Listeners.Add(call); }
+
+        public void RemoveListener(UnityAction<T0> call) { m_Listeners.Remove(call); }
+
+        public void RemoveAllListeners() { m_Listeners.Clear(); }
+
+        public void Invoke(T0 arg0)
+        {
+            foreach (UnityAction<T0> call in m_Listeners.ToArray()) call(arg0);
+        }
+    }
+}

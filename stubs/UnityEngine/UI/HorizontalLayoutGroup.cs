@@ -1,0 +1,20 @@
+// Stand-in for Unity's HorizontalLayoutGroup (UnityEngine.UI): lays its children out in a row, left to right.
+namespace UnityEngine.UI
+{
+    public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup
+    {
+        protected HorizontalLayoutGroup() { }
+
+        public override void CalculateLayoutInputHorizontal()
+        {
+            base.CalculateLayoutInputHorizontal();
+            CalcAlongAxis(0, false);
+        }
+
+        public override void CalculateLayoutInputVertical() { CalcAlongAxis(1, false); }
+
+        public override void SetLayoutHorizontal() { SetChildrenAlongAxis(0, false); }
+
+        public override void SetLayoutVertical() { SetChildrenAlongAxis(1, false); }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Unity's VerticalLayoutGroup (UnityEngine.UI): lays its children out in a column, top to bottom.
+namespace UnityEngine.UI
+{
+    public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
+    {
+        protected VerticalLayoutGroup() { }
+
+        public override void CalculateLayoutInputHorizontal()
+        {
+            base.CalculateLayoutInputHorizontal();
+            CalcAlongAxis(0, true);
+        }
+
+        public override void CalculateLayoutInputVertical() { CalcAlongAxis(1, true); }
+
+        public override void SetLayoutHorizontal() { SetChildrenAlongAxis(0, true); }
+
+        public override void SetLayoutVertical() { SetChildrenAlongAxis(1, true); }
+    }
+}
