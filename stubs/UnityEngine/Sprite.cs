@@ -5,13 +5,13 @@ namespace UnityEngine
     {
         internal Sprite() { }
 
+        // What the UI's Image reads: the texture, the sprite's part of it in pixels, its pixels per world unit, and its
+        // border (left, bottom, right, top) for sliced drawing.
         public Texture2D texture { get; internal set; }
-
-        // Where the sprite lies in its texture, in pixels.
         public Rect rect { get; internal set; }
         public Rect textureRect { get { return rect; } }
-
-        internal float pixelsPerUnit = 100f;
+        public float pixelsPerUnit { get; internal set; } = 100f;
+        public Vector4 border { get; internal set; }
 
         // The point it turns and stands on, in pixels from the rect's lower left corner.
         public Vector2 pivot { get; internal set; }
