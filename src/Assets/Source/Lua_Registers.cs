@@ -203,6 +203,10 @@ public class Lua_Registers
             Lua_UnityEngine_TextMeshProUGUI_Manual.reg,
             Lua_UnityEngine_EventSystems_UIBehaviour_Auto.reg,
             Lua_UnityEngine_EventSystems_BaseRaycaster_Auto.reg,
+            Lua_UIMoveTo_AutoEX.reg,
+            Lua_UIRotateTo_AutoEX.reg,
+            Lua_UIScaleTo_AutoEX.reg,
+            Lua_WaterEffectWave_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
