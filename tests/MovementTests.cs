@@ -170,4 +170,42 @@ public class MovementTests
         Assert.Equal((true, true, true), bgState);
         Assert.EndsWith("agent/login_bg.mp4", bg.url);
     }
+
+    [Fact]
+    public void LuaGetsACatmullRomPathThroughTheControlPoints()
+    {
+        var run = GameRunner.Run(@"
+            local c = GameObject:CreateEmptyGameObject():AddComponent(CatmullRomInterpolator)
+            c:SetControlPoints({{x=0, y=0, z=0}, {x=1, y=2, z=0}, {x=3, y=0, z=0}})
+            c:SetSegmentCount(4)
+            local path = c:CalcPath()
+            print(path:GetLength(), tostring(path:GetValue(1)), tostring(path:GetValue(3)), tostring(path:GetValue(5)))", 1);
+
+        Assert.Empty(run.errors);
+        Assert.Equal(new[] { "5\t(0.00, 0.00, 0.00)\t(1.00, 2.00, 0.00)\t(3.00, 0.00, 0.00)" }, run.logs.ToArray());
+    }
+
+    [Fact]
+    public void DriveRunsItsPathAtItsSpeedAndCallsTheEndOnceAtTheLastPoint()
+    {
+        var ends = new List<(int frame, Vector3 pos)>();
+        float length = 0;
+        GameRunner.Run("", 40, frame =>
+        {
+            if (frame != 1) return;
+            var go = new GameObject("car");
+            var path = go.AddComponent<CatmullRomInterpolator>();
+            path.ControlPoints = new[] { Vector3.zero, new Vector3(10, 0, 0), new Vector3(10, 0, 10) };
+            path.SegmentCount = 20;
+            Vector3[] points = path.CalcPath();
+            for (int i = 1; i < points.Length; i++) length += Vector3.Distance(points[i - 1], points[i]);
+            var drive = go.AddComponent<Drive>();
+            drive.Speed = 60;
+            drive.StartDrive("", true, () => ends.Add((Time.frameCount, drive.transform.position)));
+        });
+
+        var end = Assert.Single(ends);
+        Near(new Vector3(10, 0, 10), end.pos);
+        Assert.InRange(end.frame - 1, length, length + 3);     // a unit a frame from frame 2
+    }
 }

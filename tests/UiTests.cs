@@ -187,4 +187,33 @@ public class UiTests
         // the child fills the column's 100 x 100 below the top padding
         Assert.Equal(new[] { "20 40 (50.00, -55.00) (100.00, 90.00) (50.00, -65.00) (100.00, 70.00)" }, run.logs.ToArray());
     }
+
+    [Fact]
+    public void APolygonTakesARaycastOnlyInsideItsPolygon()
+    {
+        var shape = new GameObject("shape").AddComponent<Polygon>();
+        shape.rectTransform.sizeDelta = new Vector2(100, 100);
+        Assert.True(shape.IsRaycastLocationValid(new Vector2(40, 40), null));             // no polygon: as a plain Image
+        shape.points = new[] { new Vector2(-50, -50), new Vector2(50, -50), new Vector2(-50, 50) };
+        Assert.True(shape.IsRaycastLocationValid(new Vector2(0, -10), null));
+        Assert.False(shape.IsRaycastLocationValid(new Vector2(10, 0), null));             // in the rect, past the slope
+        Object.DestroyImmediate(shape.gameObject);
+    }
+
+    [Fact]
+    public void ASequenceRawImageStepsThroughItsCellsRowByRowFromTheTopLeftAndStartsAgain()
+    {
+        var cells = new List<Rect>();
+        GameRunner.Run("", 9, frame =>
+        {
+            if (frame == 1)
+            {
+                var seq = new GameObject("seq").AddComponent<SequenceRawImage>();
+                (seq.Row, seq.Col, seq.Speed) = (2, 3, 50);                               // 5/6 of a cell a frame
+            }
+            if (frame % 3 == 0) cells.Add(GameObject.Find("seq").GetComponent<SequenceRawImage>().uvRect);
+        });
+
+        Assert.Equal(new[] { new Rect(1 / 3f, 0.5f, 1 / 3f, 0.5f), new Rect(1 / 3f, 0, 1 / 3f, 0.5f), new Rect(0, 0.5f, 1 / 3f, 0.5f) }, cells);
+    }
 }

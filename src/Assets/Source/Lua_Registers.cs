@@ -203,6 +203,10 @@ public class Lua_Registers
             Lua_UnityEngine_TextMeshProUGUI_Manual.reg,
             Lua_UnityEngine_EventSystems_UIBehaviour_Auto.reg,
             Lua_UnityEngine_EventSystems_BaseRaycaster_Auto.reg,
+            Lua_CatmullRomInterpolator_AutoEX.reg,
+            Lua_EffectMaterial_AutoEX.reg,
+            Lua_Polygon_AutoEX.reg,
+            Lua_SequenceRawImage_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
