@@ -207,6 +207,10 @@ public class Lua_Registers
             Lua_UIRotateTo_AutoEX.reg,
             Lua_UIScaleTo_AutoEX.reg,
             Lua_WaterEffectWave_AutoEX.reg,
+            Lua_CatmullRomInterpolator_AutoEX.reg,
+            Lua_EffectMaterial_AutoEX.reg,
+            Lua_Polygon_AutoEX.reg,
+            Lua_SequenceRawImage_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
