@@ -298,7 +298,7 @@ namespace SLua
                 case LuaType.String: return t == typeof(object) || t == typeof(string) || t == typeof(Type);
                 case LuaType.Boolean: return t == typeof(object) || t == typeof(bool);
                 case LuaType.Function: return t == typeof(object) || t == typeof(LuaDelegate) || typeof(Delegate).IsAssignableFrom(t);
-                case LuaType.Table: return t == typeof(object) || t == typeof(Type) || t.IsArray || isVector(t);
+                case LuaType.Table: return t == typeof(object) || t == typeof(Type) || t.IsArray || isVector(t) || isStruct(t) || (isList(t) && firstMatches(l, p, t));
                 case LuaType.UserData:
                     object o = ObjectCache.instance.get(userdataId(l, p));
                     return o != null && (t.IsInstanceOfType(o) || (isVector(t) && isVector(o.GetType())));
@@ -368,6 +368,8 @@ namespace SLua
             {
                 if (isVector(t)) return checkVector(l, p, t);
                 if (t.IsArray) return toArray(l, p, t.GetElementType());
+                if (isList(t)) return Activator.CreateInstance(t, toArray(l, p, t.GetGenericArguments()[0]));
+                if (isStruct(t)) return toStruct(l, p, t);
             }
             throw new ArgumentException(string.Format("expected {0} at argument {1}, got {2}", t.Name, p, s.TypeName(lt)));
         }
@@ -434,6 +436,39 @@ namespace SLua
                 finally { s.Pop(1); }
             }
             return a;
+        }
+
+        static bool isList(Type t) { return t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>); }
+
+        static bool isStruct(Type t) { return t.IsValueType && !t.IsPrimitive && !t.IsEnum && Nullable.GetUnderlyingType(t) == null; }
+
+        // A table for a List<T>: empty, or its first element is a T.
+        static bool firstMatches(IntPtr l, int p, Type t)
+        {
+            var s = LuaDLL.L(l);
+            s.RawGetInteger(p, 1);
+            try { return s.Type(-1) == LuaType.Nil || matchType(l, s.GetTop(), t.GetGenericArguments()[0]); }
+            finally { s.Pop(1); }
+        }
+
+        // A struct from a table: its public fields and settable properties from the keys of their names; the rest default.
+        static object toStruct(IntPtr l, int p, Type t)
+        {
+            var s = LuaDLL.L(l);
+            object v = Activator.CreateInstance(t);
+            var flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+            foreach (var f in t.GetFields(flags))
+            {
+                try { if (s.GetField(p, f.Name) != LuaType.Nil) f.SetValue(v, toType(l, -1, f.FieldType)); }
+                finally { s.Pop(1); }
+            }
+            foreach (var pi in t.GetProperties(flags))
+            {
+                if (!pi.CanWrite || pi.GetIndexParameters().Length != 0) continue;
+                try { if (s.GetField(p, pi.Name) != LuaType.Nil) pi.SetValue(v, toType(l, -1, pi.PropertyType)); }
+                finally { s.Pop(1); }
+            }
+            return v;
         }
 
         static float field(Lua s, int p, string key, float def)

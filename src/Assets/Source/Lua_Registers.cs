@@ -203,6 +203,18 @@ public class Lua_Registers
             Lua_UnityEngine_TextMeshProUGUI_Manual.reg,
             Lua_UnityEngine_EventSystems_UIBehaviour_Auto.reg,
             Lua_UnityEngine_EventSystems_BaseRaycaster_Auto.reg,
+            Lua_UnityEngine_UI_Selectable_Auto.reg,
+            Lua_UnityEngine_UI_Button_Auto.reg,
+            Lua_UnityEngine_UI_Button_Manual.reg,
+            Lua_UnityEngine_UI_Toggle_Auto.reg,
+            Lua_UnityEngine_UI_ToggleGroup_Auto.reg,
+            Lua_UnityEngine_UI_Slider_Auto.reg,
+            Lua_UnityEngine_UI_Scrollbar_Auto.reg,
+            Lua_UnityEngine_UI_ScrollRect_Auto.reg,
+            Lua_UnityEngine_UI_ScrollRect_Manual.reg,
+            Lua_UnityEngine_UI_Dropdown_Auto.reg,
+            Lua_UnityEngine_UI_InputField_Manual.reg,
+            Lua_UnityEngine_UI_DefaultControls_Auto.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

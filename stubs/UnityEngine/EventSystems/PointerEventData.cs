@@ -15,5 +15,8 @@ namespace UnityEngine.EventSystems
         public float clickTime { get; set; }
         public bool dragging { get; set; }
         public InputButton button { get; set; }
+        public Vector2 scrollDelta { get; set; }
+        public bool useDragThreshold { get; set; } = true;
+        public Camera pressEventCamera { get; set; }
     }
 }

@@ -10,6 +10,8 @@ namespace UnityEngine.EventSystems
 
         protected virtual void Awake() { }
 
+        protected virtual void Start() { }
+
         protected virtual void OnEnable() { }
 
         protected virtual void OnDisable() { }

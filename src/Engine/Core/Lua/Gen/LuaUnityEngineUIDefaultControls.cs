@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 using KEngine;
-using KEngine.Lua;
 using System.Runtime.CompilerServices;
 
 [UnityEngine.Scripting.Preserve]

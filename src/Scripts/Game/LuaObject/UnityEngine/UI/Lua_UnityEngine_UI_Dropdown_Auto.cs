@@ -394,7 +394,7 @@ public class Lua_UnityEngine_UI_Dropdown_Auto : LuaObject {
     static public int AddOptions(IntPtr l) {
         try {
             int argc = LuaDLL.lua_gettop(l) - 1;
-            if (argc == 1) {
+            if (argc == 1 && matchType(l, 2, typeof(System.Collections.Generic.List<UnityEngine.Sprite>))) {
                 UnityEngine.UI.Dropdown self = (UnityEngine.UI.Dropdown)checkSelf(l);
                 if (self == null) {
                     XLog.LogError("AddOptions:Can't find UnityEngine.UI.Dropdown!!!");
@@ -405,7 +405,7 @@ public class Lua_UnityEngine_UI_Dropdown_Auto : LuaObject {
                 self.AddOptions(v);
                 return 1;
             }
-            if (argc == 1) {
+            if (argc == 1 && matchType(l, 2, typeof(System.Collections.Generic.List<string>))) {
                 UnityEngine.UI.Dropdown self = (UnityEngine.UI.Dropdown)checkSelf(l);
                 if (self == null) {
                     XLog.LogError("AddOptions:Can't find UnityEngine.UI.Dropdown!!!");
@@ -416,7 +416,7 @@ public class Lua_UnityEngine_UI_Dropdown_Auto : LuaObject {
                 self.AddOptions(v);
                 return 1;
             }
-            if (argc == 1) {
+            if (argc == 1 && matchType(l, 2, typeof(System.Collections.Generic.List<UnityEngine.UI.Dropdown.OptionData>))) {
                 UnityEngine.UI.Dropdown self = (UnityEngine.UI.Dropdown)checkSelf(l);
                 if (self == null) {
                     XLog.LogError("AddOptions:Can't find UnityEngine.UI.Dropdown!!!");
