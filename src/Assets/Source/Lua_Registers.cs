@@ -211,6 +211,18 @@ public class Lua_Registers
             Lua_EffectMaterial_AutoEX.reg,
             Lua_Polygon_AutoEX.reg,
             Lua_SequenceRawImage_AutoEX.reg,
+            Lua_UnityEngine_UI_Selectable_Auto.reg,
+            Lua_UnityEngine_UI_Button_Auto.reg,
+            Lua_UnityEngine_UI_Button_Manual.reg,
+            Lua_UnityEngine_UI_Toggle_Auto.reg,
+            Lua_UnityEngine_UI_ToggleGroup_Auto.reg,
+            Lua_UnityEngine_UI_Slider_Auto.reg,
+            Lua_UnityEngine_UI_Scrollbar_Auto.reg,
+            Lua_UnityEngine_UI_ScrollRect_Auto.reg,
+            Lua_UnityEngine_UI_ScrollRect_Manual.reg,
+            Lua_UnityEngine_UI_Dropdown_Auto.reg,
+            Lua_UnityEngine_UI_InputField_Manual.reg,
+            Lua_UnityEngine_UI_DefaultControls_Auto.reg,
         },
     }.SelectMany(list => list).ToArray();
 }

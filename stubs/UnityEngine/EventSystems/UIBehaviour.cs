@@ -10,6 +10,8 @@ namespace UnityEngine.EventSystems
 
         protected virtual void Awake() { }
 
+        protected virtual void Start() { }
+
         protected virtual void OnEnable() { }
 
         protected virtual void OnDisable() { }
@@ -18,7 +20,6 @@ namespace UnityEngine.EventSystems
 
         protected virtual void OnTransformParentChanged() { }
 
-        protected virtual void Start() { }
 
         // Unity's hook for a change of the RectTransform's size; the stand-in's layout does not send it.
         protected virtual void OnRectTransformDimensionsChange() { }
