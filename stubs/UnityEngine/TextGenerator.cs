@@ -30,7 +30,7 @@ namespace UnityEngine
         public int characterCountVisible { get { return m_VisibleChars; } }
         public int lineCount { get { return m_Lines.Count; } }
         public int fontSizeUsedForBestFit { get { return m_FontSizeUsed; } }
-        public IList<UIVertex> verts { get { return m_Verts.AsReadOnly(); } }
+        public IList<UIVertex> verts { get { return m_Verts; } }
         public IList<UICharInfo> characters { get { return m_Chars.AsReadOnly(); } }
         public IList<UILineInfo> lines { get { return m_Lines.AsReadOnly(); } }
 

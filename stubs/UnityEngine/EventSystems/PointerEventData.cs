@@ -15,5 +15,12 @@ namespace UnityEngine.EventSystems
         public float clickTime { get; set; }
         public bool dragging { get; set; }
         public InputButton button { get; set; }
+
+        // What the pointer is over now, and what it was over when pressed.
+        public RaycastResult pointerCurrentRaycast { get; set; }
+        public RaycastResult pointerPressRaycast { get; set; }
+
+        // The camera of the raycaster that found what the pointer was pressed on (none for an overlay canvas).
+        public Camera pressEventCamera { get { return pointerPressRaycast.module != null ? pointerPressRaycast.module.eventCamera : null; } }
     }
 }

@@ -17,5 +17,10 @@ namespace UnityEngine.EventSystems
         protected virtual void OnDestroy() { }
 
         protected virtual void OnTransformParentChanged() { }
+
+        protected virtual void Start() { }
+
+        // Unity's hook for a change of the RectTransform's size; the stand-in's layout does not send it.
+        protected virtual void OnRectTransformDimensionsChange() { }
     }
 }

@@ -6,7 +6,8 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic, ILayoutElement
     {
         FontData m_FontData = FontData.defaultFontData;
-        string m_Text = "";
+        protected string m_Text = "";
+        protected bool m_DisableFontTextureRebuiltCallback;   // set while the text lays itself out, which changes the font texture
         TextGenerator m_TextCache, m_TextCacheForLayout;
         bool m_Gray;
         Color m_OwnColor;
@@ -42,6 +43,7 @@ namespace UnityEngine.UI
         public void FontTextureChanged()
         {
             if (!this) { FontUpdateTracker.UntrackText(this); return; }
+            if (m_DisableFontTextureRebuiltCallback) return;
             cachedTextGenerator.Invalidate();
             if (!IsActive()) return;
             if (CanvasUpdateRegistry.IsRebuildingGraphics() || CanvasUpdateRegistry.IsRebuildingLayout()) UpdateGeometry();
