@@ -17,6 +17,12 @@ namespace UnityEngine.EventSystems
         public InputButton button { get; set; }
         public Vector2 scrollDelta { get; set; }
         public bool useDragThreshold { get; set; } = true;
-        public Camera pressEventCamera { get; set; }
+
+        // What the pointer is over now, and what it was over when pressed.
+        public RaycastResult pointerCurrentRaycast { get; set; }
+        public RaycastResult pointerPressRaycast { get; set; }
+
+        // The camera of the raycaster that found what the pointer was pressed on (none for an overlay canvas).
+        public Camera pressEventCamera { get { return pointerPressRaycast.module != null ? pointerPressRaycast.module.eventCamera : null; } }
     }
 }
