@@ -60,6 +60,7 @@ namespace UnityEngine
             StepCoroutines();
             RunInvokes();
             Canvas.SendWillRenderCanvases();
+            CullingGroup.UpdateAll();
             s_InEndOfFrame = true;
             try { StepCoroutines(); }
             finally { s_InEndOfFrame = false; }
@@ -126,6 +127,7 @@ namespace UnityEngine
             Camera.SetupCurrent(null);
             RenderTexture.active = null;
             Canvas.ResetAll();
+            CullingGroup.ResetAll();
         }
 
         // ---- scene ----
