@@ -260,4 +260,57 @@ public class InputTests
 
         Assert.Equal(new[] { 4, 9 }, calls);
     }
+
+    [Fact]
+    public void AToggleGroupListenerReportsTheToggleTurnedOnAndEachClickButNotAQuietTabSwitch()
+    {
+        Canvas();
+        var group = new GameObject("tabs").AddComponent<ToggleGroup>();
+        group.allowSwitchOff = true;
+        var listener = group.gameObject.AddComponent<ToggleGroupListener>();
+        var tabs = new Dictionary<string, TabToggle>();
+        foreach (string name in new[] { "a", "b" })
+        {
+            var toggle = new GameObject(name).AddComponent<Toggle>();
+            toggle.transform.SetParent(group.transform);
+            toggle.group = group;
+            tabs[name] = toggle.gameObject.AddComponent<TabToggle>();
+        }
+        var got = new List<string>();
+        listener.SetGroupCallback(name => got.Add(name));
+        listener.SetGroupClickFunc(() => got.Add("click"));
+        StandIn.RunFrame();
+
+        tabs["b"].SetIsOn(true, false);
+        var click = new PointerEventData(EventSystem.current);
+        ExecuteEvents.Execute(tabs["a"].gameObject, click, ExecuteEvents.pointerClickHandler);
+        ExecuteEvents.Execute(tabs["a"].gameObject, click, ExecuteEvents.pointerClickHandler);
+        tabs["b"].SetIsOn(true);
+
+        Assert.Equal(new[] { "a", "click", "click", "b" }, got);
+        Assert.False(tabs["a"].GetIsOn());
+    }
+
+    [Fact]
+    public void AButtonExHeldDownCallsBackAtOnceThenFasterAndOnceAfterItsDelayUntilReleased()
+    {
+        Canvas();
+        StandIn.frameDelta = 0.0625f;
+        var button = new GameObject("hold").AddComponent<ButtonEx>();
+        button.gameObject.AddComponent<Image>();
+        var got = new List<string>();
+        button.SetLongTapCallBack(() => got.Add("long@" + Time.frameCount));
+        button.SetPointerDownCallBack(() => got.Add("down"));
+        button.SetPointerUpCallBack(() => got.Add("up"));
+        button.SetLongTapCallBackOnce(() => got.Add("once@" + Time.frameCount), 0.5f);
+        StandIn.RunFrame();
+
+        var data = new PointerEventData(EventSystem.current);
+        ExecuteEvents.Execute(button.gameObject, data, ExecuteEvents.pointerDownHandler);
+        for (int i = 0; i < 16; i++) StandIn.RunFrame();
+        ExecuteEvents.Execute(button.gameObject, data, ExecuteEvents.pointerUpHandler);
+        for (int i = 0; i < 16; i++) StandIn.RunFrame();
+
+        Assert.Equal(new[] { "long@1", "down", "long@5", "long@8", "once@10", "long@11", "long@14", "long@16", "up" }, got);
+    }
 }

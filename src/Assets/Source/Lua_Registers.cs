@@ -223,6 +223,7 @@ public class Lua_Registers
             Lua_UnityEngine_UI_Dropdown_Auto.reg,
             Lua_UnityEngine_UI_InputField_Manual.reg,
             Lua_UnityEngine_UI_DefaultControls_Auto.reg,
+            Lua_TabToggle_AutoEX.reg,
         },
     }.SelectMany(list => list).ToArray();
 }
