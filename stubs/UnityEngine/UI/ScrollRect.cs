@@ -8,6 +8,18 @@ namespace UnityEngine.UI
     {
         internal bool m_Dragging;
 
+        public enum MovementType { Unrestricted = 0, Elastic = 1, Clamped = 2 }
+
+        public RectTransform content { get; set; }
+        public RectTransform viewport { get; set; }
+        public bool horizontal { get; set; } = true;
+        public bool vertical { get; set; } = true;
+        public MovementType movementType { get; set; } = MovementType.Elastic;
+        public Vector2 velocity { get; set; }
+
+        // Stops the content where it is: no inertia is left to carry it on.
+        public void StopMovement() { velocity = Vector2.zero; }
+
         protected ScrollRect() { }
 
         public virtual void OnBeginDrag(PointerEventData eventData)
