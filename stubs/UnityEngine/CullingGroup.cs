@@ -15,6 +15,7 @@ namespace UnityEngine
         int m_Count;
         float[] m_Distances = new float[0];
         Transform m_Reference;
+        Vector3? m_Point;
         bool[] m_Visible = new bool[0];
         int[] m_Band = new int[0];
 
@@ -47,18 +48,25 @@ namespace UnityEngine
 
         public void SetBoundingDistances(float[] distances) { m_Distances = distances ?? new float[0]; }
 
-        public void SetDistanceReferencePoint(Transform point) { m_Reference = point; }
+        public void SetDistanceReferencePoint(Transform point) { m_Reference = point; m_Point = null; }
+
+        public void SetDistanceReferencePoint(Vector3 point) { m_Point = point; m_Reference = null; }
 
         public bool IsVisible(int index) { return m_Visible[index]; }
 
         public int GetDistance(int index) { return m_Band[index]; }
 
-        // The spheres in that distance band, written into result from firstIndex; their count.
-        public int QueryIndices(int distanceIndex, int[] result, int firstIndex)
+        // The spheres that are (or are not) visible and/or in that distance band, written into result from firstIndex;
+        // their count.
+        public int QueryIndices(bool visible, int[] result, int firstIndex) { return Query(visible, -1, result, firstIndex); }
+        public int QueryIndices(int distanceIndex, int[] result, int firstIndex) { return Query(null, distanceIndex, result, firstIndex); }
+        public int QueryIndices(bool visible, int distanceIndex, int[] result, int firstIndex) { return Query(visible, distanceIndex, result, firstIndex); }
+
+        int Query(bool? visible, int distanceIndex, int[] result, int firstIndex)
         {
             int n = 0;
             for (int i = firstIndex; i < m_Count && n < result.Length; i++)
-                if (m_Band[i] == distanceIndex) result[n++] = i;
+                if ((visible == null || m_Visible[i] == visible) && (distanceIndex < 0 || m_Band[i] == distanceIndex)) result[n++] = i;
             return n;
         }
 
@@ -76,9 +84,9 @@ namespace UnityEngine
                 BoundingSphere s = m_Spheres[i];
                 bool visible = planes != null && Array.TrueForAll(planes, p => p.GetDistanceToPoint(s.position) > -s.radius);
                 int band = m_Distances.Length;
-                if (m_Reference != null)
+                if (m_Reference != null || m_Point != null)
                 {
-                    float d = Vector3.Distance(m_Reference.position, s.position) - s.radius;
+                    float d = Vector3.Distance(m_Reference != null ? m_Reference.position : m_Point.Value, s.position) - s.radius;
                     band = Array.FindIndex(m_Distances, limit => d < limit);
                     if (band < 0) band = m_Distances.Length;
                 }

@@ -1,4 +1,5 @@
 using System;
+using SLua;
 
 ///<summary>
 ///绑定类注册配置
