@@ -82,10 +82,7 @@ namespace SLua
         // Calls a function given to Lua_GlobalFunction_Manual's Register... functions, with its arguments.
         public void call(int reference, params object[] args)
         {
-            if (reference == 0) return;
-            lua.RawGetInteger(LuaRegistry.Index, reference);
-            foreach (object a in args) LuaObject.pushValue(L, a);
-            pcall(L, args.Length, 0);
+            if (reference != 0) new LuaDelegate(L, reference).call(args);
         }
 
         // The function at a global path such as "AkSDK.OnLogin" (tables joined by dots), or null when there is none.
