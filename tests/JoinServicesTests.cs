@@ -14,38 +14,6 @@ using Xunit;
 // The Lua paths of the game's services: the looper, an SDK, resources, the map and HTTP; each with a call on nil.
 public class JoinServicesTests
 {
-    // An HTTP server on 127.0.0.1 that answers the paths given with their text, the rest with 404.
-    sealed class Server : IDisposable
-    {
-        readonly HttpListener listener = new HttpListener();
-        public readonly string url;
-
-        public Server(Dictionary<string, string> files)
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            url = "http://127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port + "/";
-            l.Stop();
-            listener.Prefixes.Add(url);
-            listener.Start();
-            Task.Run(async () =>
-            {
-                while (true)
-                {
-                    HttpListenerContext c;
-                    try { c = await listener.GetContextAsync(); }
-                    catch (Exception) { return; }
-                    bool found = files.TryGetValue(c.Request.Url.AbsolutePath.TrimStart('/'), out string body);
-                    c.Response.StatusCode = found ? 200 : 404;
-                    c.Response.OutputStream.Write(Encoding.UTF8.GetBytes(found ? body : "not found"));
-                    c.Response.Close();
-                }
-            });
-        }
-
-        public void Dispose() { listener.Close(); }
-    }
-
     // Runs the chunk with frames a few milliseconds apart, for the answers from another thread.
     static GameRun RunWaiting(string lua) { return GameRunner.Run(lua, 2000, frame => Thread.Sleep(2)); }
 
@@ -82,7 +50,7 @@ public class JoinServicesTests
     {
         string body = "new content";
         string md5 = Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(body))).ToLowerInvariant();
-        using var server = new Server(new Dictionary<string, string> { ["res/a.txt"] = body });
+        using var server = LocalHttpServer.Files(new Dictionary<string, byte[]> { ["res/a.txt"] = Encoding.UTF8.GetBytes(body) });
         var run = RunWaiting(@"
             local rm = ResourceManager:GetInstance()
             rm:Init()
@@ -134,7 +102,7 @@ public class JoinServicesTests
     [Fact]
     public void LuaGetsAPageThroughHttpClientAndItsCallbackGetsTheStatusAndText()
     {
-        using var server = new Server(new Dictionary<string, string> { ["page"] = "hello page" });
+        using var server = LocalHttpServer.Files(new Dictionary<string, byte[]> { ["page"] = Encoding.UTF8.GetBytes("hello page") });
         var run = RunWaiting(@"
             HttpClient:GetInstance():Get('" + server.url + @"page', false, 5, function(r)
                 print('got', r.status, r.text, r.url, r.error)

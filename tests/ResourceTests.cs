@@ -14,42 +14,6 @@ using Xunit;
 
 public class ResourceTests
 {
-    // A static file server on 127.0.0.1: the files given, by path; 404 for the rest.
-    sealed class FileServer : IDisposable
-    {
-        readonly HttpListener listener = new HttpListener();
-        readonly Dictionary<string, byte[]> files;
-        public readonly string url;
-
-        public FileServer(Dictionary<string, byte[]> files)
-        {
-            this.files = files;
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            url = "http://127.0.0.1:" + ((IPEndPoint)l.LocalEndpoint).Port + "/";
-            l.Stop();
-            listener.Prefixes.Add(url);
-            listener.Start();
-            Task.Run(Serve);
-        }
-
-        async Task Serve()
-        {
-            while (true)
-            {
-                HttpListenerContext c;
-                try { c = await listener.GetContextAsync(); }
-                catch (Exception) { return; }
-                bool found = files.TryGetValue(c.Request.Url.AbsolutePath.TrimStart('/'), out byte[] body);
-                c.Response.StatusCode = found ? 200 : 404;
-                c.Response.OutputStream.Write(found ? body : Encoding.UTF8.GetBytes("not found"));
-                c.Response.Close();
-            }
-        }
-
-        public void Dispose() { listener.Close(); }
-    }
-
     static string Md5(byte[] data) { return Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant(); }
 
     static void WriteBundle(string path, Dictionary<string, string> entries)
@@ -65,7 +29,7 @@ public class ResourceTests
     {
         byte[] same = Encoding.UTF8.GetBytes("unchanged"), changed = Encoding.UTF8.GetBytes("changed on the server"),
             added = Encoding.UTF8.GetBytes("a new file"), lost = Encoding.UTF8.GetBytes("the server lost this");
-        using var server = new FileServer(new Dictionary<string, byte[]>
+        using var server = LocalHttpServer.Files(new Dictionary<string, byte[]>
             { ["res/same.txt"] = same, ["res/changed.txt"] = changed, ["sub/res/new.txt"] = added });
         string ext = null;
         var reports = new List<string>();
@@ -127,7 +91,7 @@ public class ResourceTests
             packed.Write(BitConverter.GetBytes((long)list.Length));
             packed.Write(body.ToArray());
         }
-        using var server = new FileServer(new Dictionary<string, byte[]> { ["list.lzma"] = packed.ToArray() });
+        using var server = LocalHttpServer.Files(new Dictionary<string, byte[]> { ["list.lzma"] = packed.ToArray() });
         string ext = null;
         var reports = new List<string>();
         var run = GameRunner.Run("", 2000, frame =>

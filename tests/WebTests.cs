@@ -14,43 +14,14 @@ using Xunit;
 public class WebTests
 {
     // An HTTP server on 127.0.0.1: /page answers "hello page", /form echoes its method, Content-Type and body (201), the rest 404.
-    sealed class Server : IDisposable
+    static LocalHttpServer Server()
     {
-        readonly HttpListener listener = new HttpListener();
-        public readonly string url = "http://127.0.0.1:" + FreePort() + "/";
-
-        public Server()
+        return new LocalHttpServer(r =>
         {
-            listener.Prefixes.Add(url);
-            listener.Start();
-            Task.Run(Serve);
-        }
-
-        async Task Serve()
-        {
-            while (true)
-            {
-                HttpListenerContext c;
-                try { c = await listener.GetContextAsync(); }
-                catch (Exception) { return; }
-                string path = c.Request.Url.AbsolutePath, body = new StreamReader(c.Request.InputStream).ReadToEnd();
-                c.Response.StatusCode = path == "/page" ? 200 : path == "/form" ? 201 : 404;
-                string reply = path == "/page" ? "hello page" : path == "/form" ? c.Request.HttpMethod + " " + c.Request.ContentType + " " + body : "no such page";
-                c.Response.OutputStream.Write(Encoding.UTF8.GetBytes(reply));
-                c.Response.Close();
-            }
-        }
-
-        public void Dispose() { listener.Close(); }
-    }
-
-    static int FreePort()
-    {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
+            string path = r.Url.AbsolutePath, body = new StreamReader(r.InputStream).ReadToEnd();
+            string reply = path == "/page" ? "hello page" : path == "/form" ? r.HttpMethod + " " + r.ContentType + " " + body : "no such page";
+            return (path == "/page" ? 200 : path == "/form" ? 201 : 404, Encoding.UTF8.GetBytes(reply));
+        });
     }
 
     // Runs the chunk and calls its global step() after every frame, the frames a few milliseconds apart.
@@ -62,7 +33,7 @@ public class WebTests
     [Fact]
     public void LuaGetsAPageAndPostsAFormThroughUnityWebRequestOverTheFrames()
     {
-        using var server = new Server();
+        using var server = Server();
         var run = RunStepping(@"
             local get = UnityWebRequest:Get('" + server.url + @"page')
             local post = UnityWebRequest:Post('" + server.url + @"form', 'name=lua&score=42')
@@ -85,9 +56,9 @@ public class WebTests
     [Fact]
     public void ARequestToAPortWhereNothingListensEndsWithAnErrorAndNoDataAndA404WithAnHttpError()
     {
-        using var server = new Server();
+        using var server = Server();
         var run = RunStepping(@"
-            local bad = UnityWebRequest:Get('http://127.0.0.1:" + FreePort() + @"/page')
+            local bad = UnityWebRequest:Get('http://127.0.0.1:" + LocalHttpServer.FreePort() + @"/page')
             local missing = UnityWebRequest:Get('" + server.url + @"nothing')
             bad:SendWebRequest()
             missing:SendWebRequest()
@@ -111,7 +82,7 @@ public class WebTests
     [Fact]
     public void HttpClientPostsAndDownloadsAFileAndAnswersOnALaterFrame()
     {
-        using var server = new Server();
+        using var server = Server();
         var answers = new List<string>();
         string saved = null;
         GameRunner.Run("", 2000, frame =>
