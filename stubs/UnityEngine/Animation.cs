@@ -292,7 +292,7 @@ namespace UnityEngine
                 if (s.m_FadeTarget >= 0f)
                 {
                     float step = s.m_FadeSpeed * dt;
-                    s.weight = Math.Abs(s.m_FadeTarget - s.weight) <= step ? s.m_FadeTarget : s.weight + Math.Sign(s.m_FadeTarget - s.weight) * step;
+                    s.weight = Mathf.MoveTowards(s.weight, s.m_FadeTarget, step);
                     if (s.weight == s.m_FadeTarget)
                     {
                         s.m_FadeTarget = -1f;
