@@ -534,7 +534,7 @@ namespace UnityEngine
                 int offset = pos.Count, n = m.vertexCount;
                 Matrix4x4 mat = useMatrices ? ci.transform : Matrix4x4.TRS(Vector3.zero, Quaternion.identity, Vector3.one);
                 Matrix4x4 normalMat = mat.inverse;
-                foreach (Vector3 v in m.m_Vertices) pos.Add(Renderer.MultiplyPoint(mat, v));
+                foreach (Vector3 v in m.m_Vertices) pos.Add(mat.MultiplyPoint3x4(v));
                 hasN |= m.m_Normals != null;
                 hasT |= m.m_Tangents != null;
                 hasC |= m.m_Colors != null;

@@ -131,13 +131,6 @@ namespace UnityEngine
             }
         }
 
-        internal static Vector3 MultiplyPoint(Matrix4x4 m, Vector3 p)
-        {
-            return new Vector3(m.m00 * p.x + m.m01 * p.y + m.m02 * p.z + m.m03,
-                               m.m10 * p.x + m.m11 * p.y + m.m12 * p.z + m.m13,
-                               m.m20 * p.x + m.m21 * p.y + m.m22 * p.z + m.m23);
-        }
-
         static Vector3[] Corners(Bounds b)
         {
             Vector3 n = b.min, x = b.max;
@@ -148,8 +141,8 @@ namespace UnityEngine
         internal static Bounds Transformed(Bounds b, Matrix4x4 m)
         {
             Vector3[] c = Corners(b);
-            Bounds w = new Bounds(MultiplyPoint(m, c[0]), Vector3.zero);
-            for (int i = 1; i < 8; i++) w.Encapsulate(MultiplyPoint(m, c[i]));
+            Bounds w = new Bounds(m.MultiplyPoint3x4(c[0]), Vector3.zero);
+            for (int i = 1; i < 8; i++) w.Encapsulate(m.MultiplyPoint3x4(c[i]));
             return w;
         }
 

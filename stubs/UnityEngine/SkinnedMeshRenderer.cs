@@ -71,9 +71,9 @@ namespace UnityEngine
                     foreach (var pair in new[] { Tuple.Create(bw.boneIndex0, bw.weight0), Tuple.Create(bw.boneIndex1, bw.weight1), Tuple.Create(bw.boneIndex2, bw.weight2), Tuple.Create(bw.boneIndex3, bw.weight3) })
                     {
                         if (pair.Item2 == 0f || pair.Item1 < 0 || pair.Item1 >= m_Bones.Length || m_Bones[pair.Item1] == null) continue;
-                        sum += MultiplyPoint(m_Bones[pair.Item1].localToWorldMatrix * bind[pair.Item1], v[i]) * pair.Item2;
+                        sum += (m_Bones[pair.Item1].localToWorldMatrix * bind[pair.Item1]).MultiplyPoint3x4(v[i]) * pair.Item2;
                     }
-                    v[i] = MultiplyPoint(toLocal, sum);
+                    v[i] = toLocal.MultiplyPoint3x4(sum);
                 }
             }
             mesh.indexFormat = src.indexFormat;
