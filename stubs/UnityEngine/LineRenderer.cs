@@ -67,39 +67,13 @@ namespace UnityEngine
             return n;
         }
 
-        // Drops the points that lie within tolerance of the line through those kept (Ramer-Douglas-Peucker).
+        // Drops the points that lie within tolerance of the line through those kept (Ramer-Douglas-Peucker, as LineUtility does it).
         public void Simplify(float tolerance)
         {
             if (m_Positions.Length < 3) return;
-            bool[] keep = new bool[m_Positions.Length];
-            keep[0] = keep[keep.Length - 1] = true;
-            Stack<Tuple<int, int>> spans = new Stack<Tuple<int, int>>();
-            spans.Push(Tuple.Create(0, m_Positions.Length - 1));
-            while (spans.Count > 0)
-            {
-                var s = spans.Pop();
-                int far = -1;
-                float farthest = tolerance;
-                for (int i = s.Item1 + 1; i < s.Item2; i++)
-                {
-                    float d = DistanceToSegment(m_Positions[i], m_Positions[s.Item1], m_Positions[s.Item2]);
-                    if (d > farthest) { farthest = d; far = i; }
-                }
-                if (far < 0) continue;
-                keep[far] = true;
-                spans.Push(Tuple.Create(s.Item1, far));
-                spans.Push(Tuple.Create(far, s.Item2));
-            }
             List<Vector3> kept = new List<Vector3>();
-            for (int i = 0; i < keep.Length; i++) if (keep[i]) kept.Add(m_Positions[i]);
+            LineUtility.Simplify(new List<Vector3>(m_Positions), tolerance, kept);
             m_Positions = kept.ToArray();
-        }
-
-        static float DistanceToSegment(Vector3 p, Vector3 a, Vector3 b)
-        {
-            Vector3 ab = b - a;
-            float t = ab.sqrMagnitude == 0f ? 0f : Mathf.Clamp01(Vector3.Dot(p - a, ab) / ab.sqrMagnitude);
-            return (p - (a + ab * t)).magnitude;
         }
 
         // Around the points: in the world, or in the renderer's space.
