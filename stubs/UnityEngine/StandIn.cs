@@ -182,11 +182,9 @@ namespace UnityEngine
             else s_Roots.Add(t);
             if (worldPositionStays && (object)parent != null)
             {
-                Vector3 parentScale = parent.lossyScale;
                 t.m_LocalPosition = parent.InverseTransformPoint(position);
                 t.m_LocalRotation = Quaternion.Inverse(parent.rotation) * rotation;
-                t.m_LocalScale = new Vector3(parentScale.x != 0f ? scale.x / parentScale.x : 0f,
-                    parentScale.y != 0f ? scale.y / parentScale.y : 0f, parentScale.z != 0f ? scale.z / parentScale.z : 0f);
+                t.m_LocalScale = Transform.DivideScale(scale, parent.lossyScale);
             }
             else if (worldPositionStays)
             {

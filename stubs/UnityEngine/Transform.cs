@@ -215,7 +215,7 @@ namespace UnityEngine
 
         public Vector3 InverseTransformVector(float x, float y, float z) { return InverseTransformVector(new Vector3(x, y, z)); }
 
-        static Vector3 DivideScale(Vector3 v, Vector3 s)
+        internal static Vector3 DivideScale(Vector3 v, Vector3 s)
         {
             return new Vector3(s.x != 0f ? v.x / s.x : 0f, s.y != 0f ? v.y / s.y : 0f, s.z != 0f ? v.z / s.z : 0f);
         }
