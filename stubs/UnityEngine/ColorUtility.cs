@@ -43,11 +43,9 @@ namespace UnityEngine
             return true;
         }
 
-        public static string ToHtmlStringRGB(Color color) { return Byte(color.r) + Byte(color.g) + Byte(color.b); }
+        // Each channel as Color32 holds it, in two upper-case hex digits.
+        public static string ToHtmlStringRGB(Color color) { Color32 c = color; return string.Format("{0:X2}{1:X2}{2:X2}", c.r, c.g, c.b); }
 
-        public static string ToHtmlStringRGBA(Color color) { return Byte(color.r) + Byte(color.g) + Byte(color.b) + Byte(color.a); }
-
-        // A channel as Color32 holds it, in two upper-case hex digits.
-        static string Byte(float channel) { return ((int)Math.Round(Mathf.Clamp01(channel) * 255f)).ToString("X2"); }
+        public static string ToHtmlStringRGBA(Color color) { Color32 c = color; return string.Format("{0:X2}{1:X2}{2:X2}{3:X2}", c.r, c.g, c.b, c.a); }
     }
 }
