@@ -1,24 +1,18 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using SLua;
 
 /// <summary>
 /// ScrollListEX中的一个Item：序号、在列表中的位置和大小（可展开）、选中与显示状态，以及当前借用的显示对象
 /// </summary>
 [CustomLuaClass]
-public class ListItem
+public class ListItem : ItemObjectHolder
 {
-    private int m_index;
     private bool m_isVertical;
-    private RectTransform m_objectRtf;
-    private Button m_itemBtn;
-    private MaskableGraphic m_checkmark;
     private float m_itemSize;
     private float m_itemSizeEX;
     private float m_localPos;
     private float m_lineOffset;
-    private bool m_isSelected;
     private bool m_isActive = true;
 
     public void Init(int index, RectTransform objectRtf, float itemSize, bool isVertical)
@@ -43,17 +37,6 @@ public class ListItem
         }
     }
 
-    public void RemoveItemObject()
-    {
-        m_objectRtf = null;
-        m_checkmark = null;
-        if (m_itemBtn != null)
-        {
-            m_itemBtn.onClick.RemoveAllListeners();
-            m_itemBtn = null;
-        }
-    }
-
     /// <summary>
     /// 设置显示对象（沿滚动方向取Item的大小）；isBtn时对象上的Button点击回调onClick(item, 序号, false)，子节点Checkmark显示选中状态
     /// </summary>
@@ -61,46 +44,15 @@ public class ListItem
     {
         m_objectRtf = objectRtf;
         SetExpand(m_itemSizeEX != 0, m_itemSizeEX);
-        if (!isBtn)
+        if (isBtn)
         {
-            return;
-        }
-        Transform obj = m_objectRtf.Find("Checkmark");
-        if (obj != null)
-        {
-            m_checkmark = obj.GetComponent<MaskableGraphic>();
-            if (m_checkmark != null) m_checkmark.enabled = m_isSelected;
-        }
-        m_itemBtn = m_objectRtf.GetComponent<Button>();
-        if (m_itemBtn != null)
-        {
-            m_itemBtn.onClick.RemoveAllListeners();
-            m_itemBtn.onClick.AddListener(() =>
-            {
-                onClick(this, m_index, false);
-            });
+            BindButton(() => onClick(this, m_index, false));
         }
     }
 
     public float GetItemSize()
     {
         return m_itemSize + m_itemSizeEX;
-    }
-
-    public GameObject ItemObject
-    {
-        get
-        {
-            return m_objectRtf != null ? m_objectRtf.gameObject : null;
-        }
-    }
-
-    public RectTransform ItemObjectRtf
-    {
-        get
-        {
-            return m_objectRtf;
-        }
     }
 
     /// <summary>
@@ -132,22 +84,6 @@ public class ListItem
         set
         {
             m_lineOffset = value;
-        }
-    }
-
-    public bool IsSelected
-    {
-        get
-        {
-            return m_isSelected;
-        }
-        set
-        {
-            m_isSelected = value;
-            if (m_checkmark != null)
-            {
-                m_checkmark.enabled = m_isSelected;
-            }
         }
     }
 
