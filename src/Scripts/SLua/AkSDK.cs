@@ -1,35 +1,10 @@
 using Platform;
-using SLua;
-using UnityEngine;
 
 // The game's wrapper of the AK channel SDK (sign-in, payment, role reports). Calls go to the native SDK; its answers
 // come by UnitySendMessage to the "AkSDK" object, and each goes on to Lua's function AkSDK.<event>(data) when the game
 // has set one: OnInitSuccess, OnLoginSuccess, OnLoginFailed, OnLogout, OnPaySuccess, OnPayFailed.
-public class AkSDK : MonoBehaviour
+public class AkSDK : SdkReceiver<AkSDK>
 {
-    static AkSDK receiver;
-    bool initSuccess;   // the receiver got OnInitSuccess
-
-    static string Receiver()
-    {
-        if (receiver == null)
-        {
-            receiver = new GameObject("AkSDK").AddComponent<AkSDK>();
-            DontDestroyOnLoad(receiver.gameObject);
-        }
-        return receiver.name;
-    }
-
-    // An answer of the native SDK: "<event>|<data>".
-    void OnSDKMessage(string message)
-    {
-        string[] parts = message.Split(new[] { '|' }, 2);
-        if (parts[0] == "OnInitSuccess") initSuccess = true;
-        LuaDelegate f = LuaState.main == null ? null : LuaState.main.getFunction("AkSDK." + parts[0]);
-        if (f != null) using (f) f.call(parts.Length > 1 ? parts[1] : "");
-    }
-
-    public static bool IsInitSuccess() { return receiver != null && receiver.initSuccess; }
 
     public static void Init() { ChannelSdk.Init(Receiver()); }
 

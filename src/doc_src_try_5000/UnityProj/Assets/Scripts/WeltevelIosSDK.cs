@@ -1,36 +1,11 @@
 using Platform;
-using SLua;
-using UnityEngine;
 
 // The game's wrapper of the Weltevel channel SDK for iOS (sign-in, payment, its own screens, user reports). Calls go to
 // the native SDK; its answers come by UnitySendMessage to the "WeltevelIosSDK" object, and each goes on to Lua's
 // function WeltevelIosSDK.<event>(data) when the game has set one: OnInitSuccess, OnLoginSuccess, OnLoginFailed,
 // OnLogout, OnPaySuccess, OnPayFailed.
-public class WeltevelIosSDK : MonoBehaviour
+public class WeltevelIosSDK : SdkReceiver<WeltevelIosSDK>
 {
-    static WeltevelIosSDK receiver;
-    bool initSuccess;   // the receiver got OnInitSuccess
-
-    static string Receiver()
-    {
-        if (receiver == null)
-        {
-            receiver = new GameObject("WeltevelIosSDK").AddComponent<WeltevelIosSDK>();
-            DontDestroyOnLoad(receiver.gameObject);
-        }
-        return receiver.name;
-    }
-
-    // An answer of the native SDK: "<event>|<data>".
-    void OnSDKMessage(string message)
-    {
-        string[] parts = message.Split(new[] { '|' }, 2);
-        if (parts[0] == "OnInitSuccess") initSuccess = true;
-        LuaDelegate f = LuaState.main == null ? null : LuaState.main.getFunction("WeltevelIosSDK." + parts[0]);
-        if (f != null) using (f) f.call(parts.Length > 1 ? parts[1] : "");
-    }
-
-    public static bool IsInitSuccess() { return receiver != null && receiver.initSuccess; }
 
     public static void Init() { ChannelSdk.Init(Receiver()); }
 
