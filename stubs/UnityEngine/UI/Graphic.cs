@@ -198,7 +198,7 @@ namespace UnityEngine.UI
         protected virtual void OnPopulateMesh(VertexHelper vh)
         {
             Rect r = GetPixelAdjustedRect();
-            Color32 c = VertexHelper.ToColor32(color);
+            Color32 c = color;
             vh.Clear();
             vh.AddVert(new Vector3(r.xMin, r.yMin), c, new Vector2(0f, 0f));
             vh.AddVert(new Vector3(r.xMin, r.yMax), c, new Vector2(0f, 1f));

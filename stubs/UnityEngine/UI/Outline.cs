@@ -17,7 +17,7 @@ namespace UnityEngine.UI
             if (!IsActive()) return;
             List<UIVertex> verts = new List<UIVertex>();
             vh.GetUIVertexStream(verts);
-            Color32 c = VertexHelper.ToColor32(effectColor);
+            Color32 c = effectColor;
             float x = effectDistance.x, y = effectDistance.y;
             int end = verts.Count;
             ApplyShadowZeroAlloc(verts, c, 0, end, x, y);

@@ -73,7 +73,7 @@ namespace UnityEngine.UI
             if (!IsActive()) return;
             List<UIVertex> verts = new List<UIVertex>();
             vh.GetUIVertexStream(verts);
-            ApplyShadow(verts, VertexHelper.ToColor32(effectColor), 0, verts.Count, effectDistance.x, effectDistance.y);
+            ApplyShadow(verts, effectColor, 0, verts.Count, effectDistance.x, effectDistance.y);
             vh.Clear();
             vh.AddUIVertexTriangleStream(verts);
         }

@@ -145,7 +145,7 @@ namespace UnityEngine.UI
             toFill.Clear();
             if (font == null) return;
             cachedTextGenerator.PopulateWithErrors(m_Text, GetGenerationSettings(rectTransform.rect.size), gameObject);
-            Color32 c = VertexHelper.ToColor32(color);
+            Color32 c = color;
             float unitsPerPixel = 1f / pixelsPerUnit;
             UIVertex[] quad = new UIVertex[4];
             var verts = cachedTextGenerator.verts;

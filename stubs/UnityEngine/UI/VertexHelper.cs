@@ -56,12 +56,5 @@ namespace UnityEngine.UI
         }
 
         public void Dispose() { Clear(); }
-
-        internal static Color32 ToColor32(Color c)
-        {
-            return new Color32 { r = ToByte(c.r), g = ToByte(c.g), b = ToByte(c.b), a = ToByte(c.a) };
-        }
-
-        static byte ToByte(float f) { return (byte)Math.Round(Math.Clamp(f, 0f, 1f) * 255f); }
     }
 }
