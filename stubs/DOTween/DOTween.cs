@@ -38,8 +38,7 @@ namespace DG.Tweening
 
         public static TweenerCore<Vector2> To(DOGetter<Vector2> getter, DOSetter<Vector2> setter, Vector2 endValue, float duration)
         {
-            return new TweenerCore<Vector2>(getter, setter, endValue, duration,
-                (a, b, t) => new Vector2(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t));
+            return new TweenerCore<Vector2>(getter, setter, endValue, duration, (a, b, t) => a + (b - a) * t);
         }
 
         public static TweenerCore<Vector3> To(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 endValue, float duration)
@@ -340,15 +339,13 @@ namespace DG.Tweening.Core
             setter(snapping ? Snap(v) : v);
         }
 
-        static float R(float f) { return (float)Math.Round(f); }
-
         static T Snap(T v)
         {
             object o = v;
-            if (o is float f) o = R(f);
-            else if (o is Vector2 v2) o = new Vector2(R(v2.x), R(v2.y));
-            else if (o is Vector3 v3) o = new Vector3(R(v3.x), R(v3.y), R(v3.z));
-            else if (o is Vector4 v4) o = new Vector4(R(v4.x), R(v4.y), R(v4.z), R(v4.w));
+            if (o is float f) o = Mathf.Round(f);
+            else if (o is Vector2 v2) o = new Vector2(Mathf.Round(v2.x), Mathf.Round(v2.y));
+            else if (o is Vector3 v3) o = new Vector3(Mathf.Round(v3.x), Mathf.Round(v3.y), Mathf.Round(v3.z));
+            else if (o is Vector4 v4) o = new Vector4(Mathf.Round(v4.x), Mathf.Round(v4.y), Mathf.Round(v4.z), Mathf.Round(v4.w));
             return (T)o;
         }
     }

@@ -47,7 +47,7 @@ namespace DG.Tweening
                     if (local) target.localRotation = q;
                     else target.rotation = q;
                 };
-                return new TweenerCore<Vector3>(from, turn, endValue, duration, (a, b, t) => a + (b - a) * t).SetTarget(target);
+                return DOTween.To(from, turn, endValue, duration).SetTarget(target);
             }
             DOGetter<Vector3> get = () => local ? target.localEulerAngles : target.eulerAngles;
             DOSetter<Vector3> set = x =>
