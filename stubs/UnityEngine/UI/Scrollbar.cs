@@ -87,16 +87,10 @@ namespace UnityEngine.UI
         // moves hand the selection on.
         public override void OnMove(AxisEventData eventData)
         {
-            if (!IsActive() || !IsInteractable()) { base.OnMove(eventData); return; }
-            MoveDirection d = eventData.moveDir;
-            bool horizontal = d == MoveDirection.Left || d == MoveDirection.Right;
-            if (d == MoveDirection.None || horizontal != (axis == 0)) { base.OnMove(eventData); return; }
-            Selectable next = d == MoveDirection.Left ? FindSelectableOnLeft() : d == MoveDirection.Right ? FindSelectableOnRight()
-                : d == MoveDirection.Up ? FindSelectableOnUp() : FindSelectableOnDown();
-            if (next != null) { base.OnMove(eventData); return; }
+            int way = StepOfMove(eventData, axis, reverse);
+            if (way == 0) { base.OnMove(eventData); return; }
             float step = m_NumberOfSteps > 1 ? 1f / (m_NumberOfSteps - 1) : 0.1f;
-            bool up = d == MoveDirection.Right || d == MoveDirection.Up;
-            Set(up != reverse ? value + step : value - step);
+            Set(way > 0 ? value + step : value - step);
         }
 
         // Automatic navigation does not leave along the bar's own axis (moves there change the value).

@@ -183,18 +183,35 @@ namespace UnityEngine.UI
         public virtual Selectable FindSelectableOnUp() { return FindOn(Navigation.Mode.Vertical, m_Navigation.selectOnUp, Vector3.up); }
         public virtual Selectable FindSelectableOnDown() { return FindOn(Navigation.Mode.Vertical, m_Navigation.selectOnDown, -Vector3.up); }
 
+        Selectable FindSelectableOn(MoveDirection d)
+        {
+            switch (d)
+            {
+                case MoveDirection.Left: return FindSelectableOnLeft();
+                case MoveDirection.Right: return FindSelectableOnRight();
+                case MoveDirection.Up: return FindSelectableOnUp();
+                case MoveDirection.Down: return FindSelectableOnDown();
+            }
+            return null;
+        }
+
         // Hands the selection on to the selectable that way.
         public virtual void OnMove(AxisEventData eventData)
         {
-            Selectable next = null;
-            switch (eventData.moveDir)
-            {
-                case MoveDirection.Left: next = FindSelectableOnLeft(); break;
-                case MoveDirection.Right: next = FindSelectableOnRight(); break;
-                case MoveDirection.Up: next = FindSelectableOnUp(); break;
-                case MoveDirection.Down: next = FindSelectableOnDown(); break;
-            }
+            Selectable next = FindSelectableOn(eventData.moveDir);
             if (next != null && next.IsActive()) eventData.selectedObject = next.gameObject;
+        }
+
+        // For a control with a value along one axis (Slider, Scrollbar): which way a move steps that value, 1 up or -1
+        // down (reverse turns it round) — a move along the axis, while active and interactable, where no selectable lies
+        // that way; 0 for any other move, which hands the selection on instead.
+        protected int StepOfMove(AxisEventData eventData, int axis, bool reverse)
+        {
+            MoveDirection d = eventData.moveDir;
+            bool horizontal = d == MoveDirection.Left || d == MoveDirection.Right;
+            if (!IsActive() || !IsInteractable() || d == MoveDirection.None || horizontal != (axis == 0) || FindSelectableOn(d) != null)
+                return 0;
+            return (d == MoveDirection.Right || d == MoveDirection.Up) != reverse ? 1 : -1;
         }
 
         public virtual void OnPointerDown(PointerEventData eventData)
