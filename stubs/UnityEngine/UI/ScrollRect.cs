@@ -26,6 +26,7 @@ namespace UnityEngine.UI
         Vector2 m_ViewMin, m_ViewMax, m_ContentMin, m_ContentMax;
         Vector2 m_PrevPosition, m_PrevViewMin, m_PrevViewMax, m_PrevContentMin, m_PrevContentMax;
         Vector2 m_PointerStart, m_ContentStart;
+        readonly Vector3[] m_Corners = new Vector3[4];   // scratch for UpdateBounds, which runs several times a frame
 
         protected ScrollRect() { }
 
@@ -103,11 +104,10 @@ namespace UnityEngine.UI
             m_ViewMin = r.min;
             m_ViewMax = r.max;
             if (m_Content == null) { m_ContentMin = m_ViewMin; m_ContentMax = m_ViewMax; return; }
-            Vector3[] corners = new Vector3[4];
-            m_Content.GetWorldCorners(corners);
+            m_Content.GetWorldCorners(m_Corners);
             m_ContentMin = new Vector2(float.MaxValue, float.MaxValue);
             m_ContentMax = new Vector2(float.MinValue, float.MinValue);
-            foreach (Vector3 corner in corners)
+            foreach (Vector3 corner in m_Corners)
             {
                 Vector2 p = view.InverseTransformPoint(corner);
                 m_ContentMin = new Vector2(System.Math.Min(m_ContentMin.x, p.x), System.Math.Min(m_ContentMin.y, p.y));
