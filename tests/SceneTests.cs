@@ -92,6 +92,27 @@ public class SceneTests
     }
 
     [Fact]
+    public void APrimitiveHasItsMeshFilterRendererAndForACubeItsBoxCollider()
+    {
+        var run = GameRunner.Run(@"
+            local cube = GameObject:CreatePrimitive(PrimitiveType.Cube)
+            cube:GetTransform():SetPosition({x=2, y=0, z=0})
+            print(cube:GetComponent('UnityEngine.MeshFilter'):GetSharedMesh():GetName(), tostring(cube:GetComponent('UnityEngine.BoxCollider') ~= nil))
+            print(tostring(cube:GetComponent('UnityEngine.MeshRenderer'):GetBounds()))
+            local sphere = GameObject:CreatePrimitive(PrimitiveType.Sphere)
+            sphere:GetTransform():SetPosition({x=0, y=3, z=0})
+            print(sphere:GetComponent('UnityEngine.MeshFilter'):GetSharedMesh():GetName(), tostring(sphere:GetComponent('UnityEngine.BoxCollider')))
+            print(tostring(sphere:GetComponent('UnityEngine.MeshRenderer'):GetBounds()))", maxFrames: 1);
+
+        Assert.Equal(0, run.luaErrors);
+        Assert.Equal(new[]
+        {
+            "Cube\ttrue", "Center: (2.00, 0.00, 0.00), Extents: (0.50, 0.50, 0.50)",
+            "Sphere\tnil", "Center: (0.00, 3.00, 0.00), Extents: (0.50, 0.50, 0.50)",
+        }, run.logs.ToArray());
+    }
+
+    [Fact]
     public void AnInstantiatedHierarchyIsACopyAndADestroyedObjectIsGoneOnTheNextFrame()
     {
         var run = GameRunner.Run(@"

@@ -223,7 +223,20 @@ namespace UnityEngine
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
-        public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
+        // A MeshFilter holding a mesh named after the primitive, whose corner points span its shape (Plane 10x10 flat, Quad
+        // 1x1 upright, Capsule and Cylinder 1x2x1, the others 1x1x1), a MeshRenderer, and for a Cube a BoxCollider of size 1.
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            GameObject go = new GameObject(type.ToString());
+            Vector3 size = type == PrimitiveType.Plane ? new Vector3(10f, 0f, 10f) : type == PrimitiveType.Quad ? new Vector3(1f, 1f, 0f)
+                : type == PrimitiveType.Capsule || type == PrimitiveType.Cylinder ? new Vector3(1f, 2f, 1f) : Vector3.one;
+            Mesh mesh = new Mesh { name = type.ToString(), vertices = Renderer.Corners(new Bounds(Vector3.zero, size)) };
+            mesh.RecalculateBounds();
+            go.AddComponent<MeshFilter>().sharedMesh = mesh;
+            go.AddComponent<MeshRenderer>();
+            if (type == PrimitiveType.Cube) go.AddComponent<BoxCollider>();
+            return go;
+        }
 
         // An active GameObject by name, or by path "a/b" ("/a/b": a is a root).
         public static GameObject Find(string name)

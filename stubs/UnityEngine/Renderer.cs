@@ -131,7 +131,7 @@ namespace UnityEngine
             }
         }
 
-        static Vector3[] Corners(Bounds b)
+        internal static Vector3[] Corners(Bounds b)
         {
             Vector3 n = b.min, x = b.max;
             return new[] { n, new Vector3(x.x, n.y, n.z), new Vector3(n.x, x.y, n.z), new Vector3(n.x, n.y, x.z),
