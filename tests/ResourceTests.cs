@@ -162,9 +162,38 @@ public class ResourceTests
             print(FilterUtil:FilterString('hi\tthere 😀!'))
             print(FilterUtil:FilterStringEx('a<b>c', {60, 62}))
             FileUtil:AppendTextToFile('notes/chat.txt', 'one ')
-            FileUtil:AppendTextToFile('notes/chat.txt', 'two')", 1);
+            FileUtil:AppendTextToFile('notes/chat.txt', 'two')
+            local rm = ResourceManager:GetInstance()
+            print(rm:GetFileSize('notes/chat.txt'), rm:GetFileMD5('notes/chat.txt'))", 1);
 
-        Assert.Equal(new[] { "hithere !", "abc" }, run.logs.ToArray());
+        // no byte-order mark: the file's size and MD5 are those of its text
+        Assert.Equal(new[] { "hithere !", "abc", "7\t" + Md5(Encoding.UTF8.GetBytes("one two")) }, run.logs.ToArray());
         Assert.Equal("one two", File.ReadAllText(Path.Combine(run.dataPath, "PersistentData/notes/chat.txt")));
+    }
+
+    [Fact]
+    public void LuaGetsACopyOfAPrefabLoadedFromABundleSyncAndAsync()
+    {
+        var run = GameRunner.Run(@"
+            function load()
+                local rm = ResourceManager:GetInstance()
+                rm:InitLoader(GameObject:CreateEmptyGameObject())
+                local show = function(go) print(go:GetName(), tostring(go:GetTransform() ~= nil)) end
+                rm:LoadInstanceAsset('ui/heroes.unity3d', 'hero_b', GameObject, show)
+                rm:LoadInstanceAssetAsyn('ui/heroes.unity3d', 'hero_b', GameObject, show)
+            end", 30, frame =>
+        {
+            if (frame != 1) return;
+            string res = ResourceManager.GetInstance().localPath + "resources/";
+            WriteBundle(res + "resources_ui.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] =
+                "AssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: ui/heroes.unity3d\n      Dependencies: {}\n" });
+            WriteBundle(res + "resources_art.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+            WriteBundle(res + "resources_map.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+            WriteBundle(res + "ui/heroes.unity3d", new Dictionary<string, string> { ["hero_b.prefab"] = "" });
+            SLua.LuaState.main.doString("load()");
+        });
+
+        Assert.Empty(run.errors);
+        Assert.Equal(new[] { "hero_b(Clone)\ttrue", "hero_b(Clone)\ttrue" }, run.logs.ToArray());
     }
 }

@@ -83,7 +83,7 @@ namespace UnityEngine
             if (Path.GetFileNameWithoutExtension(key) == "assetbundlemanifest" && type.IsAssignableFrom(typeof(AssetBundleManifest)))
                 return new AssetBundleManifest(System.Text.Encoding.UTF8.GetString(m_Entries[key]));
             if (type.IsAssignableFrom(typeof(TextAsset))) return new TextAsset(m_Entries[key]);
-            if (type == typeof(GameObject)) return new GameObject(Path.GetFileNameWithoutExtension(key), false);
+            if (type == typeof(GameObject)) return new GameObject(Path.GetFileNameWithoutExtension(key), false, true);
             if (!typeof(Object).IsAssignableFrom(type) || typeof(Component).IsAssignableFrom(type) || type.IsAbstract
                 || type.GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
                 return null;

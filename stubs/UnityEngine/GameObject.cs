@@ -23,15 +23,16 @@ namespace UnityEngine
             foreach (Type type in components) AddComponent(type);
         }
 
-        // inScene false: a bare GameObject, no Transform and not in the scene yet (Instantiate fills it).
-        internal GameObject(string name, bool inScene)
+        // inScene false: not in the scene; a bare GameObject with no Transform (Instantiate fills it) unless withTransform
+        // (a prefab asset, which never wakes or updates).
+        internal GameObject(string name, bool inScene, bool withTransform = false)
         {
             m_Name = name;
-            if (!inScene) return;
+            if (!inScene && !withTransform) return;
             m_Transform = (Transform)Activator.CreateInstance(typeof(Transform), true);
             m_Transform.m_GameObject = this;
             m_Components.Add(m_Transform);
-            StandIn.Attach(m_Transform, null, false);
+            if (inScene) StandIn.Attach(m_Transform, null, false);
         }
 
         public Transform transform { get { return m_Transform; } }
