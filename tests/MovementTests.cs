@@ -45,7 +45,9 @@ public class MovementTests
     public void SimpleMoveToFollowsAMovedTargetToItsOffsetAndEndsThere()
     {
         GameObject target = null;
+        SimpleMoveTo turner = null;
         var ends = new List<(Vector3 pos, float distance, int left)>();
+        var turnerEnds = new List<(float distance, int frame)>();
         GameRunner.Run("", 40, frame =>
         {
             if (frame == 1)
@@ -53,10 +55,17 @@ public class MovementTests
                 target = new GameObject("target");
                 target.transform.position = new Vector3(10, 0, 0);
                 new GameObject("follower").AddComponent<SimpleMoveTo>().Follow(target, 60, Vector3.up, (p, d, n) => ends.Add((p, d, n)));
+                // 5 units at 10 a second: 30 frames, its last step a rounding sliver short of the target
+                turner = new GameObject("turner").AddComponent<SimpleMoveTo>();
+                turner.AutoRotation = true;
+                turner.Move(new Vector3(3, 0, 4), 10, (p, d, n) => turnerEnds.Add((d, Time.frameCount)));
             }
             if (frame == 4) target.transform.position = new Vector3(0, 0, 10);
         });
 
+        Assert.Single(turnerEnds);
+        Assert.Equal((5f, 31), (turnerEnds[0].distance, turnerEnds[0].frame));
+        Assert.Equal(36.87f, turner.transform.eulerAngles.y, 2);   // facing the way it moved
         Vector3 at3 = new Vector3(10, 1, 0).normalized * 3;
         Assert.Single(ends);
         Near(new Vector3(0, 1, 10), ends[0].pos);

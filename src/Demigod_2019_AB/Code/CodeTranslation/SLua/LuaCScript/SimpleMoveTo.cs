@@ -37,7 +37,9 @@ public class SimpleMoveTo : MonoBehaviour
         }
         Vector3 offset = m_target - transform.position;
         float length = offset.magnitude;
-        float step = System.Math.Min(m_speed * Time.deltaTime, length);
+        float step = m_speed * Time.deltaTime;
+        // a step that falls a rounding sliver (within Vector3's == tolerance) short of the target arrives there
+        step = step >= length - 1e-5f ? length : step;
         if (AutoRotation && length > 0)
         {
             transform.rotation = Quaternion.LookRotation(offset);
