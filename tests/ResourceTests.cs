@@ -24,6 +24,14 @@ public class ResourceTests
             using (var w = new StreamWriter(zip.CreateEntry(e.Key).Open())) w.Write(e.Value);
     }
 
+    // The three bundles whose manifests AssetBundleModule reads as it wakes: the UI one with this manifest, the others empty.
+    static void WriteManifestBundles(string res, string uiManifest)
+    {
+        WriteBundle(res + "resources_ui.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = uiManifest });
+        WriteBundle(res + "resources_art.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+        WriteBundle(res + "resources_map.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+    }
+
     [Fact]
     public void TheResourceCheckDownloadsTheChangedAndNewFilesAndReportsTheOneTheServerLacks()
     {
@@ -124,11 +132,8 @@ public class ResourceTests
             if (frame == 1)
             {
                 string res = rm.localPath + "resources/";
-                WriteBundle(res + "resources_ui.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] =
-                    "ManifestFileVersion: 0\nAssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: assets/ui/main.unity3d\n"
-                    + "      Dependencies:\n        Dependency_0: assets/ui/common.unity3d\n    Info_1:\n      Name: assets/ui/common.unity3d\n      Dependencies: {}\n" });
-                WriteBundle(res + "resources_art.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
-                WriteBundle(res + "resources_map.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+                WriteManifestBundles(res, "ManifestFileVersion: 0\nAssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: assets/ui/main.unity3d\n"
+                    + "      Dependencies:\n        Dependency_0: assets/ui/common.unity3d\n    Info_1:\n      Name: assets/ui/common.unity3d\n      Dependencies: {}\n");
                 WriteBundle(res + "assets/ui/main.unity3d", new Dictionary<string, string> { ["title.txt"] = "Welcome" });
                 WriteBundle(res + "assets/ui/common.unity3d", new Dictionary<string, string> { ["icon.png"] = "not really a png" });
                 WriteBundle(res + "assets/ui/stray.unity3d", new Dictionary<string, string> { ["x.txt"] = "in no manifest" });
@@ -185,10 +190,7 @@ public class ResourceTests
         {
             if (frame != 1) return;
             string res = ResourceManager.GetInstance().localPath + "resources/";
-            WriteBundle(res + "resources_ui.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] =
-                "AssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: ui/heroes.unity3d\n      Dependencies: {}\n" });
-            WriteBundle(res + "resources_art.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
-            WriteBundle(res + "resources_map.unity3d", new Dictionary<string, string> { ["AssetBundleManifest"] = "AssetBundleManifest:\n" });
+            WriteManifestBundles(res, "AssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: ui/heroes.unity3d\n      Dependencies: {}\n");
             WriteBundle(res + "ui/heroes.unity3d", new Dictionary<string, string> { ["hero_b.prefab"] = "" });
             SLua.LuaState.main.doString("load()");
         });
