@@ -18,10 +18,11 @@ public class PlatformTests
             PlayerPrefs:DeleteKey('coins')
             print(PlayerPrefs:HasKey('coins'), PlayerPrefs:HasKey('name'))
             Debug:LogFormat('{0} in frame {1}', 'main', Time:GetFrameCount())
+            DebugManager:LogFormat('{0} and {1}', 'coins', 'name')
             RegisterApplicationFocus(function() Debug:LogWarning('focus in frame ' .. Time:GetFrameCount()) end)",
             maxFrames: 3, during: frame => { if (frame == 2) StandIn.SendFocus(true); });
 
-        Assert.Equal(new[] { "42\t0.5\thero", "true", "false\ttrue", "main in frame 1" }, run.logs.ToArray());
+        Assert.Equal(new[] { "42\t0.5\thero", "true", "false\ttrue", "main in frame 1", "coins and name" }, run.logs.ToArray());
         Assert.Equal(new[] { "focus in frame 2" }, run.warnings.ToArray());
         Assert.Empty(run.errors);
     }

@@ -26,7 +26,7 @@ public class Lua_DebugManager_AutoEX : LuaObject {
     static public int LogErrorFormat(IntPtr l) {
         try{
             int argc = LuaDLL.lua_gettop(l) - 1;
-            if(argc==2){
+            if(argc>=1){
                 System.String a1;
                 checkType(l, 2, out a1);
                 System.Object[] a2;
@@ -62,7 +62,7 @@ public class Lua_DebugManager_AutoEX : LuaObject {
     static public int LogFormat(IntPtr l) {
         try{
             int argc = LuaDLL.lua_gettop(l) - 1;
-            if(argc==2){
+            if(argc>=1){
                 System.String a1;
                 checkType(l, 2, out a1);
                 System.Object[] a2;
@@ -98,7 +98,7 @@ public class Lua_DebugManager_AutoEX : LuaObject {
     static public int LogWarnningFormat(IntPtr l) {
         try{
             int argc = LuaDLL.lua_gettop(l) - 1;
-            if(argc==2){
+            if(argc>=1){
                 System.String a1;
                 checkType(l, 2, out a1);
                 System.Object[] a2;
