@@ -140,6 +140,8 @@ public class SceneTests
             print(tostring(UnityEngine_Quaternion:MultiplyVector3(q, {x=0, y=0, z=1})) .. ' ' .. tostring(Quaternion:Inverse(q):GetEulerAngles()))
             local r = Rect:MinMaxRect(0, 0, 10, 20)
             print(tostring(r:Contains({x=10, y=5, z=0})) .. ' ' .. tostring(r:Overlaps(Rect:MinMaxRect(9, 19, 30, 30))))
+            r:SetX(5)
+            print(tostring(r))
             print(ColorUtility:ToHtmlStringRGBA({r=1, g=0.5, b=0, a=1}) .. ' ' .. tostring(ColorUtility:TryParseHtmlString('#f80c', nil))
                 .. ' ' .. tostring(ColorUtility:TryParseHtmlString('olive', nil)) .. ' ' .. tostring(ColorUtility:TryParseHtmlString('#12345', nil)))", maxFrames: 1);
 
@@ -149,6 +151,7 @@ public class SceneTests
             "5 (0.00, 0.00, 1.00)",
             "(1.00, 0.00, 0.00) (0.00, 270.00, 0.00)",
             "false true",
+            "(x:5.00, y:0.00, width:10.00, height:20.00)",
             "FF8000FF RGBA(1.000, 0.533, 0.000, 0.800) RGBA(0.502, 0.502, 0.000, 1.000) RGBA(0.000, 0.000, 0.000, 0.000)",
         }, run.logs.ToArray());
     }

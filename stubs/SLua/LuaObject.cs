@@ -246,6 +246,12 @@ namespace SLua
             return ObjectCache.instance.get(userdataId(l, 1));
         }
 
+        // Writes a struct that a binding changed back into the userdata at index 1, which holds its own copy.
+        public static void setBack(IntPtr l, object o)
+        {
+            ObjectCache.instance.setBack(userdataId(l, 1), o);
+        }
+
         public static bool checkType<T>(IntPtr l, int p, out T v)
         {
             v = (T)toType(l, p, typeof(T));

@@ -32,6 +32,12 @@ namespace SLua
             return id;
         }
 
+        // Puts a changed copy of a struct in place of the one Lua holds under id.
+        internal void setBack(int id, object o)
+        {
+            if (objects.ContainsKey(id) && o.GetType().IsValueType) objects[id] = o;
+        }
+
         internal void remove(int id)
         {
             object o;

@@ -127,6 +127,8 @@ namespace SLua {
         			System.Single a3;checkType(l,4,out a3);
         			System.Single a4;checkType(l,5,out a4);
         			self.Set(a1,a2,a3,a4);
+        			pushValue(l,true);
+        			setBack(l,self);
         			return 1;
         		}
         	}
@@ -162,6 +164,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.x = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -197,6 +201,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.y = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -232,6 +238,8 @@ namespace SLua {
         				UnityEngine.Vector2 v;
         				checkType(l,2,out v);
                         self.position = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -267,6 +275,8 @@ namespace SLua {
         				UnityEngine.Vector2 v;
         				checkType(l,2,out v);
                         self.center = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -302,6 +312,8 @@ namespace SLua {
         				UnityEngine.Vector2 v;
         				checkType(l,2,out v);
                         self.min = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -337,6 +349,8 @@ namespace SLua {
         				UnityEngine.Vector2 v;
         				checkType(l,2,out v);
                         self.max = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -372,6 +386,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.width = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -407,6 +423,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.height = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -442,6 +460,8 @@ namespace SLua {
         				UnityEngine.Vector2 v;
         				checkType(l,2,out v);
                         self.size = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -477,6 +497,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.xMin = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -512,6 +534,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.yMin = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -547,6 +571,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.xMax = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
@@ -582,6 +608,8 @@ namespace SLua {
         				System.Single v;
         				checkType(l,2,out v);
                         self.yMax = v;
+                        setBack(l,self);
+                        pushValue(l,true);
                         return 1;
         			}
         		}
