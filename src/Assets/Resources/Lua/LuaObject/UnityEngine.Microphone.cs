@@ -140,7 +140,7 @@ public class Lua_UnityEngine_Microphone_Auto : LuaObject
                 UnityEngine.Microphone.GetDeviceCaps(arg0, out minFreq, out maxFreq);
                 pushValue(l, minFreq);
                 pushValue(l, maxFreq);
-                return 1;
+                return 2;
             }
         }
         catch (Exception e)
