@@ -87,7 +87,7 @@ public static class GlobleExtensions
 
         if (myMaterial.HasProperty("_TintColor"))
         {
-            return DOTween.To(() => myMaterial.color, (set) => myMaterial.SetColor("_TintColor", set), endValue, duration);
+            return DOTween.To(() => myMaterial.GetColor("_TintColor"), (set) => myMaterial.SetColor("_TintColor", set), endValue, duration);
         }
 
         return null;
