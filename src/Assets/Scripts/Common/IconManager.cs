@@ -48,6 +48,10 @@ public class IconPanel : MonoBehaviour
             info = m_iconInfos[id];
             info.iconObj.gameObject.SetActive(true);
         }
+        if (info == null)
+        {
+            return;
+        }
         if (info.iconObj.transform.childCount <= 0)
         {
             GameObject childObj = new GameObject();
