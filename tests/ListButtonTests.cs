@@ -132,9 +132,17 @@ public class ListButtonTests
         tree.categoryType = TreeCategoryType.List;
         tree.itemType = TreeItemType.ToggleGroup;
         events.Clear();
-        tree.Init(new[] { 2, 3 }, 0, 1, (item, c, i, on) => events.Add("u" + c + i), (item, c, i, on) => events.Add("c" + c + i + on));
+        var shown = new Dictionary<string, TreeBase>();
+        tree.Init(new[] { 2, 3 }, 0, 1, (item, c, i, on) => { events.Add("u" + c + i); shown["" + c + i] = item; }, (item, c, i, on) => events.Add("c" + c + i + on));
         Frames(1);
         Assert.Equal(new[] { "u0-1", "u1-1", "c0-1True", "c01True", "u00", "u01" }, events);
+
+        // an item inserted into the open category: it stays open, and the next category moves below the new item
+        events.Clear();
+        tree.InsertItem(0, 2);
+        Frames(1);
+        Assert.Equal(new[] { "u0-1", "u00", "u01", "u02", "u1-1" }, events);
+        Assert.Equal(-(50 + 3 * 40f), shown["1-1"].ObjectRtf.anchoredPosition.y);
         StandIn.Reset();
     }
 }

@@ -248,10 +248,6 @@ public class TreeListEX : MonoBehaviour {
         ResetShowItem();
 
 
-        m_categoryTotalCount = 0;
-
-        m_categoryList.Clear();
-
         if (resetPos) {
             m_categoryList.Clear();
             m_categoryTotalCount = 0;
@@ -284,12 +280,20 @@ public class TreeListEX : MonoBehaviour {
             }
             m_categoryList.RemoveAt(m_categoryTotalCount);
         }
+        bool isFixUp = categoryType == TreeCategoryType.FixUp || categoryType == TreeCategoryType.FixUpDown;
+        float curPos = 0;
         for (int i = 0; i < m_categoryTotalCount; i++) {
             m_categoryList[i].SetChildCount(itemList[i]);
+            if (!isFixUp) {
+                m_categoryList[i].LocalPos = curPos;
+                curPos += m_categoryList[i].IsActive ? m_categoryList[i].GetTotalItemSize() : 0;
+            }
         }
 
 
-        float curPos = m_categoryTotalCount > 0 ? m_categoryList[m_categoryTotalCount - 1].LocalPos + m_categoryList[m_categoryTotalCount - 1].GetTreeSize() : 0;
+        if (isFixUp) {
+            curPos = m_categoryTotalCount > 0 ? m_categoryList[m_categoryTotalCount - 1].LocalPos + m_categoryList[m_categoryTotalCount - 1].GetTreeSize() : 0;
+        }
 
         while (m_categoryTotalCount < tmpNewCount) {
 
@@ -494,7 +498,7 @@ public class TreeListEX : MonoBehaviour {
             m_curSelCategoryBtn = -1;
         }
 
-        float curPos = category.LocalPos;
+        float curPos = isActive ? category.LocalPos + category.GetTotalItemSize() : category.LocalPos;
 
         for (int cCount = categoryIndex + 1; cCount < listCount; cCount++) {
             category = m_categoryList[cCount];
@@ -1013,6 +1017,18 @@ public class TreeListEX : MonoBehaviour {
                 RunClickCallback(curCategory, cindex, iindex, true);
                 curCategory.IsSelected = true;
 
+                if (curCategory.ObjectRtf == null) {
+                    RectTransform itemRtf = PopCategoryRtf();
+
+                    itemRtf.name = cindex.ToString();
+
+                    curCategory.SetItemObject(itemRtf, true, OnClick);
+
+                    m_showCategoryList.Add(curCategory);
+
+                    RunUpdateCallback(curCategory, cindex, -1);
+                }
+
                 curCategory.ObjectRtf.SetParent(m_viewPortRectTransform);
                 curCategory.ObjectRtf.anchoredPosition = Vector2.zero;
 
@@ -1227,7 +1243,7 @@ public class TreeListEX : MonoBehaviour {
 
 
                 if (!curCategory.IsActive) {
-                    break;
+                    continue;
                 }
 
                 float tmpPos = curCategory.LocalPos;
@@ -1314,7 +1330,7 @@ public class TreeListEX : MonoBehaviour {
 
                 TreeCategory curCategory = m_categoryList[i];
                 if (!curCategory.IsActive) {
-                    break;
+                    continue;
                 }
 
                 float tmpPos = curCategory.LocalPos;
@@ -2391,7 +2407,7 @@ public class TreeListEX : MonoBehaviour {
 
         #region CategoryType:FixUp/FixUpDown
         if (categoryType == TreeCategoryType.FixUpDown || categoryType == TreeCategoryType.FixUp) {
-            if (m_curSelCategoryBtn != -1) {
+            if (m_curSelCategoryBtn >= 0 && m_curSelCategoryBtn < m_categoryTotalCount) {
                 TreeCategory curCateogry = m_categoryList[m_curSelCategoryBtn];
 
                 size = curCateogry.GetTotalItemSize() + m_tmpCategorySize;
