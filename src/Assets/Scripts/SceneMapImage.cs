@@ -14,6 +14,7 @@ public class MapAgent : MonoBehaviour
     public void SetPosition(Vector3 position)
     {
         transform.position = position;
+        m_mapPosition = position;
     }
 
     public Vector3 GetPosition()
