@@ -120,7 +120,7 @@ public class Lua_Array_Manual : LuaObject {
 				}
 			} else if (t == typeof(string)) {
 				return LuaDLL.luaS_tostring(l, p);
-			} else if (t == typeof(float) || t == typeof(double)) {
+			} else if (t == typeof(float) || t == typeof(double) || t == typeof(long) || t == typeof(short) || t == typeof(byte) || t.IsEnum) {
 				double d = 0.0;
 				if (LuaDLL.luaS_tonumber(l, p, ref d)) {
 					return d;
@@ -141,13 +141,16 @@ public class Lua_Array_Manual : LuaObject {
 	}
 
 	public static object changeType(object obj, Type t) {
-		if (t == typeof(object)) {
+		if (t == typeof(object) || obj == null) {
 			return obj;
 		}
 		if (obj.GetType() == t) {
 			return obj;
 		}
 		try {
+			if (t.IsEnum) {
+				return Enum.ToObject(t, Convert.ToInt64(obj));
+			}
 			return Convert.ChangeType(obj, t);
 		}
 		catch {
