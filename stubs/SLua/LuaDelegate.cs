@@ -9,6 +9,9 @@ namespace SLua
         readonly IntPtr l;
         public int reference;
 
+        // The state that the function lives in.
+        public IntPtr L { get { return l; } }
+
         public LuaDelegate(IntPtr l, int reference)
         {
             this.l = l;

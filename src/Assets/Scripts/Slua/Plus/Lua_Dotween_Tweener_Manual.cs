@@ -232,8 +232,9 @@ public class Lua_Dotween_Tweener_Manual : LuaObject {
 				checkType(l, 2, out ld);
 				t.OnComplete(
 					() => {
+						int top = LuaDLL.lua_gettop(ld.L);
 						ld.pcall(0, 0);
-						LuaDLL.lua_settop(l, 0);
+						LuaDLL.lua_settop(ld.L, top);
 					}
 				);
 				return 1;
@@ -255,8 +256,9 @@ public class Lua_Dotween_Tweener_Manual : LuaObject {
 				checkType(l, 2, out ld);
 				t.OnUpdate(
 					() => {
+						int top = LuaDLL.lua_gettop(ld.L);
 						ld.pcall(0, 0);
-						LuaDLL.lua_settop(l, 0);
+						LuaDLL.lua_settop(ld.L, top);
 					}
 				);
 				return 1;
