@@ -54,7 +54,8 @@ public class SceneTests
             root:SetSizeDelta({x=400, y=300})
             print(tostring(panel:GetRect()) .. ' ' .. tostring(panel:GetLocalPosition()))
             print(tostring(panel:GetOffsetMin()) .. ' ' .. tostring(panel:GetOffsetMax()))
-            print(tostring(RectTransformUtility:ScreenPointToLocalPointInRectangle(panel, {x=15, y=5}, nil, nil)))
+            local inside, point = RectTransformUtility:ScreenPointToLocalPointInRectangle(panel, {x=15, y=5}, nil, nil)
+            print(tostring(inside) .. ' ' .. tostring(point))
             print(tostring(RectTransformUtility:RectangleContainsScreenPoint(panel, {x=-175, y=0})) .. ' '
                 .. tostring(RectTransformUtility:RectangleContainsScreenPoint(panel, {x=-60, y=0})))", maxFrames: 1);
 
@@ -65,7 +66,7 @@ public class SceneTests
             // left edge 10 from the parent's left (-200), 100 wide, still stretched 10 short of top and bottom
             "(x:-50.00, y:-140.00, width:100.00, height:280.00) (-140.00, 0.00, 0.00)",
             "(10.00, 10.00) (110.00, -10.00)",
-            "(155.00, 5.00)",
+            "true (155.00, 5.00)",
             "true false",
         }, run.logs.ToArray());
     }

@@ -123,7 +123,7 @@ public class Lua_UnityEngine_RectTransformUtility_Auto : LuaObject
                 var ret = UnityEngine.RectTransformUtility.ScreenPointToWorldPointInRectangle(a1, a2, a3, out a4);
                 LuaObject.pushValue(l, ret);
                 LuaObject.pushValue(l, a4);
-                return 1;
+                return 2;
             }
         }
         catch (Exception e)
@@ -155,7 +155,7 @@ public class Lua_UnityEngine_RectTransformUtility_Auto : LuaObject
                 var ret = UnityEngine.RectTransformUtility.ScreenPointToLocalPointInRectangle(a1, a2, a3, out a4);
                 LuaObject.pushValue(l, ret);
                 LuaObject.pushValue(l, a4);
-                return 1;
+                return 2;
             }
         }
         catch (Exception e)
