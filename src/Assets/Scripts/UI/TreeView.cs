@@ -304,6 +304,13 @@ public class TreeCategory : TreeBase
         }
 
         m_totalSize = m_treeSize;
+        for (int i = 0; i < m_children.Count; i++)
+        {
+            if (m_children[i].IsActive)
+            {
+                m_totalSize += m_children[i].GetTreeSize();
+            }
+        }
         for (int i = num; i < count; i++)
         {
             TreeItem item = new TreeItem();
@@ -335,7 +342,7 @@ public class TreeCategory : TreeBase
         }
 
         item.IsActive = isActive;
-        float localPos = 0;
+        float localPos = m_treeSize;
         if (isActive)
         {
             int prevIndex = itemIndex - 1;
