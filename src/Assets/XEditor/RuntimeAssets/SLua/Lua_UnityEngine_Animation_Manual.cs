@@ -116,7 +116,7 @@ public class Lua_UnityEngine_Animation_Manual : LuaObject
                 checkType(l, 2, out a1);
                 var state = self[a1];
                 state.time = state.length;
-                state.speed = -state.speed;
+                state.speed = -UnityEngine.Mathf.Abs(state.speed);
                 self.Play(a1);
                 return 1;
             }
