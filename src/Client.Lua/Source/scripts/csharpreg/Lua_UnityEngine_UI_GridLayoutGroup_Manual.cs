@@ -45,6 +45,7 @@ public class Lua_UnityEngine_UI_GridLayoutGroup_Manual : LuaObject
                     default:
                         return 0;
                 }
+                LayoutRebuilder.MarkLayoutForRebuild((RectTransform)self.transform);
                 return 1;
             }
         }
