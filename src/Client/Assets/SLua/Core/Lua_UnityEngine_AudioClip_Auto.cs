@@ -313,6 +313,12 @@ public class Lua_UnityEngine_AudioClip_Auto : LuaObject {
 				System.Int32 a3;
 				checkType(l, 3, out a3);
 				bool ret = self.GetData(a2,a3);
+				if (LuaDLL.lua_type(l, 2) == LuaTypes.LUA_TTABLE) {
+					for (int i = 0; i < a2.Length; i++) {
+						LuaDLL.lua_pushnumber(l, a2[i]);
+						LuaDLL.lua_rawseti(l, 2, i + 1);
+					}
+				}
 				pushValue(l, ret);
 				return 1;
 			}
