@@ -79,6 +79,7 @@ public abstract class ScrollPageBase : MonoBehaviour, IBeginDragHandler, IEndDra
         }
         m_content.sizeDelta = WithAlong(m_content.sizeDelta, m_pageCount * m_pageSize);
         UpdateToggles();
+        if (m_pageCount > 0 && m_curPage >= m_pageCount) GotoPageUpdate(m_pageCount - 1, m_pageCount);
     }
 
     public int GetCurrentPageIndex()
