@@ -143,8 +143,8 @@ public class SceneTests
             print(tostring(r:Contains({x=10, y=5, z=0})) .. ' ' .. tostring(r:Overlaps(Rect:MinMaxRect(9, 19, 30, 30))))
             r:SetX(5)
             print(tostring(r))
-            print(ColorUtility:ToHtmlStringRGBA({r=1, g=0.5, b=0, a=1}) .. ' ' .. tostring(ColorUtility:TryParseHtmlString('#f80c', nil))
-                .. ' ' .. tostring(ColorUtility:TryParseHtmlString('olive', nil)) .. ' ' .. tostring(ColorUtility:TryParseHtmlString('#12345', nil)))", maxFrames: 1);
+            local function parse(html) local ok, color = ColorUtility:TryParseHtmlString(html, nil) return ' ' .. tostring(ok) .. ' ' .. tostring(color) end
+            print(ColorUtility:ToHtmlStringRGBA({r=1, g=0.5, b=0, a=1}) .. parse('#f80c') .. parse('olive') .. parse('#12345'))", maxFrames: 1);
 
         Assert.Equal(0, run.luaErrors);
         Assert.Equal(new[]
@@ -153,7 +153,7 @@ public class SceneTests
             "(1.00, 0.00, 0.00) (0.00, 270.00, 0.00)",
             "false true",
             "(x:5.00, y:0.00, width:10.00, height:20.00)",
-            "FF8000FF RGBA(1.000, 0.533, 0.000, 0.800) RGBA(0.502, 0.502, 0.000, 1.000) RGBA(0.000, 0.000, 0.000, 0.000)",
+            "FF8000FF true RGBA(1.000, 0.533, 0.000, 0.800) true RGBA(0.502, 0.502, 0.000, 1.000) false RGBA(0.000, 0.000, 0.000, 0.000)",
         }, run.logs.ToArray());
     }
 }

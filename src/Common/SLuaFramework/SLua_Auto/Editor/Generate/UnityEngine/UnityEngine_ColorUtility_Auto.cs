@@ -14,7 +14,7 @@ public class Lua_UnityEngine_ColorUtility_Auto : LuaObject {
                 var ret=UnityEngine.ColorUtility.TryParseHtmlString(a1,out a2);
                 pushValue(l,ret);
                 pushValue(l,a2);
-                return 1;
+                return 2;
             }
         }
         catch(Exception e) {
