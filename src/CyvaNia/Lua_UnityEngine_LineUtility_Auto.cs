@@ -15,7 +15,7 @@ public class Lua_UnityEngine_LineUtility_Auto : LuaObject {
         try {
             int argc = LuaDLL.lua_gettop(l) - 1;
 
-            if (argc == 3) {
+            if (argc == 3 && matchType(l, argc + 1, 2, typeof(System.Collections.Generic.List<UnityEngine.Vector2>), typeof(System.Single), typeof(System.Collections.Generic.List<System.Int32>))) {
                 System.Collections.Generic.List<UnityEngine.Vector2> a1;
                 checkType<System.Collections.Generic.List<UnityEngine.Vector2>>(l, 2, out a1);
                 System.Single a2;
@@ -24,7 +24,7 @@ public class Lua_UnityEngine_LineUtility_Auto : LuaObject {
                 checkType<System.Collections.Generic.List<System.Int32>>(l, 4, out a3);
                 UnityEngine.LineUtility.Simplify(a1, a2, a3);
                 return 1;
-            } else if (argc == 3) {
+            } else if (argc == 3 && matchType(l, argc + 1, 2, typeof(System.Collections.Generic.List<UnityEngine.Vector2>), typeof(System.Single), typeof(System.Collections.Generic.List<UnityEngine.Vector2>))) {
                 System.Collections.Generic.List<UnityEngine.Vector2> a1;
                 checkType<System.Collections.Generic.List<UnityEngine.Vector2>>(l, 2, out a1);
                 System.Single a2;
@@ -33,7 +33,7 @@ public class Lua_UnityEngine_LineUtility_Auto : LuaObject {
                 checkType<System.Collections.Generic.List<UnityEngine.Vector2>>(l, 4, out a3);
                 UnityEngine.LineUtility.Simplify(a1, a2, a3);
                 return 1;
-            } else if (argc == 3) {
+            } else if (argc == 3 && matchType(l, argc + 1, 2, typeof(System.Collections.Generic.List<UnityEngine.Vector3>), typeof(System.Single), typeof(System.Collections.Generic.List<System.Int32>))) {
                 System.Collections.Generic.List<UnityEngine.Vector3> a1;
                 checkType<System.Collections.Generic.List<UnityEngine.Vector3>>(l, 2, out a1);
                 System.Single a2;
@@ -42,7 +42,7 @@ public class Lua_UnityEngine_LineUtility_Auto : LuaObject {
                 checkType<System.Collections.Generic.List<System.Int32>>(l, 4, out a3);
                 UnityEngine.LineUtility.Simplify(a1, a2, a3);
                 return 1;
-            } else if (argc == 3) {
+            } else if (argc == 3 && matchType(l, argc + 1, 2, typeof(System.Collections.Generic.List<UnityEngine.Vector3>), typeof(System.Single), typeof(System.Collections.Generic.List<UnityEngine.Vector3>))) {
                 System.Collections.Generic.List<UnityEngine.Vector3> a1;
                 checkType<System.Collections.Generic.List<UnityEngine.Vector3>>(l, 2, out a1);
                 System.Single a2;

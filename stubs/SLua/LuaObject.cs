@@ -312,6 +312,14 @@ namespace SLua
             return false;
         }
 
+        // True when the values from index from to total match these types in turn.
+        public static bool matchType(IntPtr l, int total, int from, params Type[] t)
+        {
+            if (total - from + 1 != t.Length) return false;
+            for (int i = 0; i < t.Length; i++) if (!matchType(l, from + i, t[i])) return false;
+            return true;
+        }
+
         // The value at p as an object of type t; throws when it cannot be one.
         internal static object toType(IntPtr l, int p, Type t)
         {
