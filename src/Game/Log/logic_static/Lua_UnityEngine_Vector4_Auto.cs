@@ -11,7 +11,8 @@ public class Lua_UnityEngine_Vector4_Auto : LuaObject {
 		try {
 			int argc = LuaDLL.lua_gettop(l) - 1;
 			if(argc == 0) {
-				UnityEngine.Vector4 self = (UnityEngine.Vector4)checkSelf(l);
+				UnityEngine.Vector4 self;
+				checkType(l, 1, out self);
 				pushValue(l, self.x);
 				return 1;
 			}
@@ -29,7 +30,8 @@ public class Lua_UnityEngine_Vector4_Auto : LuaObject {
 		try {
 			int argc = LuaDLL.lua_gettop(l) - 1;
 			if(argc == 0) {
-				UnityEngine.Vector4 self = (UnityEngine.Vector4)checkSelf(l);
+				UnityEngine.Vector4 self;
+				checkType(l, 1, out self);
 				pushValue(l, self.y);
 				return 1;
 			}
@@ -47,7 +49,8 @@ public class Lua_UnityEngine_Vector4_Auto : LuaObject {
 		try {
 			int argc = LuaDLL.lua_gettop(l) - 1;
 			if(argc == 0) {
-				UnityEngine.Vector4 self = (UnityEngine.Vector4)checkSelf(l);
+				UnityEngine.Vector4 self;
+				checkType(l, 1, out self);
 				pushValue(l, self.z);
 				return 1;
 			}
@@ -65,7 +68,8 @@ public class Lua_UnityEngine_Vector4_Auto : LuaObject {
 		try {
 			int argc = LuaDLL.lua_gettop(l) - 1;
 			if(argc == 0) {
-				UnityEngine.Vector4 self = (UnityEngine.Vector4)checkSelf(l);
+				UnityEngine.Vector4 self;
+				checkType(l, 1, out self);
 				pushValue(l, self.w);
 				return 1;
 			}
