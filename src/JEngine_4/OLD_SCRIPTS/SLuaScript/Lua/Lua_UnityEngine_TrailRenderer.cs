@@ -148,6 +148,14 @@ public class Lua_UnityEngine_TrailRenderer_Auto : LuaObject
                 UnityEngine.Vector3[] a1;
                 checkArray(l,2,out a1);
                 var ret=self.GetPositions(a1);
+                if(LuaDLL.lua_istable(l,2))
+                {
+                    for(int i=0;i<ret;i++)
+                    {
+                        pushValue(l,a1[i]);
+                        LuaDLL.lua_rawseti(l,2,i+1);
+                    }
+                }
                 pushValue(l,ret);
                 return 1;
             }
