@@ -60,7 +60,7 @@ public class CameraController : MonoBehaviour
 
                 transform.Rotate(new Vector3(0, 0, 1), m_shakeScreen.GetRotEvaluate(m_shakeTimeRunning));
                 cam_size += m_shakeScreen.GetSizeEvaluate(m_shakeTimeRunning);
-                SetCameraSize(cam_size, true, true);
+                SetCameraSize(cam_size, true, m_followTransform != null);
             }
         }
         if (pos.y > 0)
