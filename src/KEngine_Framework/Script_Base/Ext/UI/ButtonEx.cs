@@ -89,6 +89,8 @@ namespace UnityEngine.UI
         public override void OnPointerDown(PointerEventData eventData)
         {
             base.OnPointerDown(eventData);
+            if (!IsActive() || !IsInteractable())
+                return;
             m_img.color = new Color(204 / 255f, 204 / 255f, 204 / 255f);
             m_isDown = true;
 
