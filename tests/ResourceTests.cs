@@ -126,6 +126,8 @@ public class ResourceTests
         var seen = new List<string>();
         UnityEngine.Object title = null, icon = null;
         AssetBundleLoader titleLoader = null, iconLoader = null;
+        var pairLoaders = new List<AssetBundleLoader>();
+        var pairAssets = new List<UnityEngine.Object>();
         var run = GameRunner.Run("", 200, frame =>
         {
             ResourceManager rm = ResourceManager.GetInstance();
@@ -133,14 +135,17 @@ public class ResourceTests
             {
                 string res = rm.localPath + "resources/";
                 WriteManifestBundles(res, "ManifestFileVersion: 0\nAssetBundleManifest:\n  AssetBundleInfos:\n    Info_0:\n      Name: assets/ui/main.unity3d\n"
-                    + "      Dependencies:\n        Dependency_0: assets/ui/common.unity3d\n    Info_1:\n      Name: assets/ui/common.unity3d\n      Dependencies: {}\n");
+                    + "      Dependencies:\n        Dependency_0: assets/ui/common.unity3d\n    Info_1:\n      Name: assets/ui/common.unity3d\n      Dependencies: {}\n"
+                    + "    Info_2:\n      Name: assets/ui/pair.unity3d\n      Dependencies: {}\n");
                 WriteBundle(res + "assets/ui/main.unity3d", new Dictionary<string, string> { ["title.txt"] = "Welcome" });
                 WriteBundle(res + "assets/ui/common.unity3d", new Dictionary<string, string> { ["icon.png"] = "not really a png" });
                 WriteBundle(res + "assets/ui/stray.unity3d", new Dictionary<string, string> { ["x.txt"] = "in no manifest" });
+                WriteBundle(res + "assets/ui/pair.unity3d", new Dictionary<string, string> { ["a.txt"] = "A", ["b.txt"] = "B" });
                 rm.InitLoader(new GameObject("Loader"));
                 titleLoader = rm.LoadAssetAsyn("assets/ui/main.unity3d", "title", typeof(TextAsset), a => { title = a; seen.Add("title " + Time.frameCount); });
                 iconLoader = rm.LoadAsset("Assets/UI/Common.unity3d", "icon", typeof(Texture2D), a => { icon = a; seen.Add("icon " + Time.frameCount + " " + a.name); });
                 rm.LoadAsset("assets/ui/stray.unity3d", "x", typeof(TextAsset), a => seen.Add("stray " + (a == null)));
+                rm.LoadMuiltAsset("assets/ui/pair.unity3d", new[] { "a", "b" }, typeof(TextAsset), (loader, name, a, progress) => { pairLoaders.Add(loader); pairAssets.Add(a); });
             }
             else if (title != null && seen.Count == 3)
             {
@@ -149,6 +154,11 @@ public class ResourceTests
                 seen.Add("after title: " + (bool)title + " " + (bool)icon);
                 rm.DestroyBundleLoader(iconLoader);
                 seen.Add("after icon: " + (bool)icon);
+                // each asset of a multi-asset load holds the bundle: it stays until the last one is given back
+                rm.DestroyBundleLoader(pairLoaders[0]);
+                seen.Add("after a: " + (bool)pairAssets[1]);
+                rm.DestroyBundleLoader(pairLoaders[1]);
+                seen.Add("after b: " + (bool)pairAssets[1]);
                 Application.Quit();
             }
         });
@@ -157,7 +167,7 @@ public class ResourceTests
         Assert.Equal("icon 1 icon", seen[0]);
         Assert.Equal("stray True", seen[1]);
         Assert.Matches("^title ([2-9]|[1-9][0-9]+)$", seen[2]);
-        Assert.Equal(new[] { "Welcome", "after title: False True", "after icon: False" }, seen.GetRange(3, 3).ToArray());
+        Assert.Equal(new[] { "Welcome", "after title: False True", "after icon: False", "after a: True", "after b: False" }, seen.GetRange(3, 5).ToArray());
     }
 
     [Fact]

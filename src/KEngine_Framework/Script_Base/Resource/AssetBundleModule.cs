@@ -173,12 +173,16 @@ public class AssetBundleModule : MonoBehaviour
             for (int i = 0; i < depLength; i++)
             {
                 BundleRequestLoader depLoader = LoadBundleRequest(deps[i], null);
+                _depLoaders[i] = depLoader;
                 if (!depLoader.isDone)
                 {
                     dataNotEnough = true;
+                    for (int j = 0; j <= i; j++)
+                    {
+                        DestroyRequestLoader(_depLoaders[j]);
+                    }
                     break;
                 }
-                _depLoaders[i] = depLoader;
             }
 
             if (dataNotEnough)
@@ -557,6 +561,7 @@ public class AssetBundleModule : MonoBehaviour
             {
                 AssetBundleLoader loader1 = new AssetBundleLoader();
                 loader1.loader = bloader;
+                bloader.referencedCount++;
                 string assetName = assetNames[i];
                 AssetLoader assetLoader;
                 if (bloader._assetLoaders.TryGetValue(assetName, out assetLoader))
@@ -581,6 +586,7 @@ public class AssetBundleModule : MonoBehaviour
                     callback(loader1, assetName, assetLoader.asset, 1);
                 }
             }
+            DestroyRequestLoader(bloader);
         }
         );
     }
@@ -609,6 +615,7 @@ public class AssetBundleModule : MonoBehaviour
 
             AssetBundleLoader asloader = new AssetBundleLoader();
             asloader.loader = loader;
+            loader.referencedCount++;
             string assetName = assetNames[i];
             AssetLoader assetLoader;
             if (loader._assetLoaders.TryGetValue(assetName, out assetLoader))
@@ -636,6 +643,7 @@ public class AssetBundleModule : MonoBehaviour
                 StartCoroutine(LoadAssetFromBundle(loader, assetLoader, assetName, type));
             }
         }
+        DestroyRequestLoader(loader);
     }
     #endregion
 
