@@ -98,7 +98,7 @@ public class SceneTests
         var run = GameRunner.Run(@"
             local cube = GameObject:CreatePrimitive(PrimitiveType.Cube)
             cube:GetTransform():SetPosition({x=2, y=0, z=0})
-            print(cube:GetComponent('UnityEngine.MeshFilter'):GetSharedMesh():GetName(), tostring(cube:GetComponent('UnityEngine.BoxCollider') ~= nil))
+            print(cube:GetComponent('UnityEngine.MeshFilter'):GetSharedMesh():GetName(), tostring(cube:GetComponent(BoxCollider) ~= nil))
             print(tostring(cube:GetComponent('UnityEngine.MeshRenderer'):GetBounds()))
             local sphere = GameObject:CreatePrimitive(PrimitiveType.Sphere)
             sphere:GetTransform():SetPosition({x=0, y=3, z=0})

@@ -152,11 +152,14 @@ public class Lua_UnityEngine_GameObject_Auto : LuaObject
                     return 0;
                 }
 
-                System.String arg0;
-                checkType(l, 2, out arg0);
-                var ret = self.GetComponent(arg0);
-                pushValue(l, ret);
-                return 1;
+                if (matchType(l, 2, typeof(System.String)))
+                {
+                    System.String arg0;
+                    checkType(l, 2, out arg0);
+                    var ret = self.GetComponent(arg0);
+                    pushValue(l, ret);
+                    return 1;
+                }
             }
         }
         catch (Exception e)
