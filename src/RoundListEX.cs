@@ -106,6 +106,7 @@ public class RoundListEX : MonoBehaviour, IBeginDragHandler, IEndDragHandler
         m_isToTarget = false;
         if (m_itemTotalCount == 0) return;
         if (m_curSelItemBtn >= m_itemTotalCount) m_curSelItemBtn = 0;
+        if (itemType == CircleItemType.ToggleGroup) SetPos(m_curSelItemBtn * m_itemDistance);
         if (itemType == CircleItemType.ToggleGroup) m_itemList[m_curSelItemBtn].IsSelected = true;
         UpdateAllShownItemsPos(true);
     }
