@@ -58,7 +58,7 @@ public class Lua_UnityEngine_Component_Auto : LuaObject {
 	static public int GetComponent(IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l) - 1;
-			if(argc==1){
+			if(argc==1 && matchType(l,2,typeof(string))){
 				Component self=(Component)checkSelf(l);
 				if(self==null){
 					XLog.LogError("GetComponent:Can't find UnityEngine.Component!!!");
