@@ -84,8 +84,8 @@ public class MapImageLoader : MonoBehaviour {
 		//删除4个方向的图像
 		int downDir = row >= m_mapRow - (upDirRow + 1) ? m_mapRow : row + upDirRow + 2;
 		int upDir = row <= upDirRow ? 0 : row - (upDirRow + 1);
-		int rightDir = row >= m_mapCol - (rightDirRow + 1) ? m_mapCol : row + rightDirRow + 2;
-		int leftDir = row <= rightDirRow ? 0 : row - (rightDirRow + 1);
+		int rightDir = col >= m_mapCol - (rightDirRow + 1) ? m_mapCol : col + rightDirRow + 2;
+		int leftDir = col <= rightDirRow ? 0 : col - (rightDirRow + 1);
 
 		for (i = 0; i < upDir; i++) { //上
 			for (j = 0; j < m_mapCol; j++) {
@@ -108,7 +108,7 @@ public class MapImageLoader : MonoBehaviour {
 		}
 
 		for (i = upDir; i < downDir; i++) { //左
-			for (j = 0; j < col - 3; j++) {
+			for (j = 0; j < leftDir; j++) {
 				MapImageInfo imgInfo = m_mapImageBoard[i, j];
 				if (imgInfo == null)
 					continue;
@@ -116,7 +116,7 @@ public class MapImageLoader : MonoBehaviour {
 				m_mapImageBoard[i, j] = null;
 			}
 		
-			for (j = col + 4; j < m_mapCol; j++) { //右
+			for (j = rightDir; j < m_mapCol; j++) { //右
 				MapImageInfo imgInfo = m_mapImageBoard[i, j];
 				if (imgInfo == null)
 					continue;
@@ -259,6 +259,7 @@ public class MapImageLoader : MonoBehaviour {
 
 	private void ResetMpaBgImage() {
 		m_mapBgImage.UnActive();
+		m_mapBgId = 0;
 		if (m_mapBgLoader != null) {
 			ResourceManager.GetInstance().DestroyBundleLoader(m_mapBgLoader);
 			m_mapBgLoader = null;
