@@ -539,6 +539,7 @@ public class RecastNavAgent : MonoBehaviour
         m_autoRot = isAutoRotation;
         m_lastPathPoint = 0;
         m_movedDistance = 0;
+        m_lastPtDistance = 0;
         m_lastPosition = transform.position;
     }
     /// <summary>
@@ -691,7 +692,11 @@ public class RecastNavAgent : MonoBehaviour
         }
         if (m_moveType != MoveType.Jump)
         {
-            m_moveType = MoveType.Move;
+            m_moveType = mt;
+        }
+        if (mt == MoveType.Raycast)
+        {
+            m_lastRycDirt = (m_target - transform.position).normalized;
         }
         m_speed = speed;
         m_autoRot = antoRot;
@@ -920,7 +925,10 @@ public class RecastNavAgent : MonoBehaviour
         MapManager.GetInstance().GetMapPointType(pos, out gridType, out gridEXType);
         if(m_isJumping)
         {
-            RunFrameMoveCallBack(transform.position, 0, m_jumpInfo.jumpId, 0, (int)MoveType.JumpEnd);
+            if (m_jumpCount > 0)
+            {
+                RunFrameMoveCallBack(transform.position, 0, m_jumpInfo.jumpId, 0, (int)MoveType.JumpEnd);
+            }
             m_isJumping = false;
         }
         if (gridType != m_gridByte || gridEXType != m_gridEXByte)
