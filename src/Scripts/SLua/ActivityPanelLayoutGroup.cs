@@ -21,7 +21,7 @@ public class ActivityPanelLayoutGroup : MonoBehaviour
     public void SetResidentNum(int residentNum)
     {
         m_residentNum = residentNum;
-        if (!m_isShow) Hide();
+        if (!m_isShow) { Show(); Hide(); }
         CalculateLayout();
     }
 
