@@ -28,6 +28,8 @@ namespace SLua
         public static LuaTypes lua_type(IntPtr l, int p) { return (LuaTypes)(int)L(l).Type(p); }
         public static bool lua_isboolean(IntPtr l, int p) { return L(l).IsBoolean(p); }
         public static bool lua_istable(IntPtr l, int p) { return L(l).IsTable(p); }
+        public static double lua_tonumber(IntPtr l, int p) { return L(l).ToNumber(p); }
+        public static long lua_tointeger(IntPtr l, int p) { return L(l).ToInteger(p); }
         public static void lua_rawset(IntPtr l, int p) { L(l).RawSet(p); }
         public static void lua_rawseti(IntPtr l, int p, int n) { L(l).RawSetInteger(p, n); }
         public static void lua_pushstring(IntPtr l, string s) { L(l).PushString(s); }

@@ -12,9 +12,10 @@ namespace SLua
             {
                 ua = new ClickGraphic.PointerCallBack((Vector2 a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -27,8 +28,9 @@ namespace SLua
             {
                 ua = new Drive.EndMoveCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -41,10 +43,11 @@ namespace SLua
             {
                 ua = new EmotionImage.PointerCallBack((int a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -57,10 +60,11 @@ namespace SLua
             {
                 ua = new EnhanceScrollView.endCallBack((int a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -73,10 +77,11 @@ namespace SLua
             {
                 ua = new EnhanceScrollView.updateCallBack((int a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -89,9 +94,10 @@ namespace SLua
             {
                 ua = new ExtendableList.CellUpdateCallBack((int a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -104,9 +110,10 @@ namespace SLua
             {
                 ua = new FacilityMoveTo.MapPointTypeChange((int a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -119,12 +126,13 @@ namespace SLua
             {
                 ua = new FacilityMoveTo.MoveCallBack((Vector3 a1, int a2, int a3, bool a4) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     LuaObject.pushValue(l, a4);
                     ld.pcall(4, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -137,8 +145,9 @@ namespace SLua
             {
                 ua = new FingerGestureCore.GestureCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -151,6 +160,7 @@ namespace SLua
             {
                 ua = new HttpCallback((int a1, Dictionary<string, object> a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaDLL.lua_newtable(l);
                     LuaDLL.lua_pushstring(l, "status");
                     LuaDLL.lua_pushinteger(l, a1);
@@ -162,7 +172,7 @@ namespace SLua
                         LuaDLL.lua_rawset(l, -3);
                     }
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -175,9 +185,10 @@ namespace SLua
             {
                 ua = new IconPanel.IconCallback((string a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -190,10 +201,11 @@ namespace SLua
             {
                 ua = new InlineSpriteText.HrefCallBack((string a1, Vector2 a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -206,8 +218,9 @@ namespace SLua
             {
                 ua = new InlineSpriteText.PopulateMeshCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -220,8 +233,9 @@ namespace SLua
             {
                 ua = new Joystick.BeginCallback(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -234,9 +248,10 @@ namespace SLua
             {
                 ua = new Joystick.DirectionCallBack((Vector3 a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -249,8 +264,9 @@ namespace SLua
             {
                 ua = new Joystick.EndCallback(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -263,9 +279,10 @@ namespace SLua
             {
                 ua = new LoadAssetCallback((UnityEngine.Object a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -278,12 +295,13 @@ namespace SLua
             {
                 ua = new LoadMuiltAssetCallback((AssetBundleLoader a1, string a2, UnityEngine.Object a3, float a4) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     LuaObject.pushValue(l, a4);
                     ld.pcall(4, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -296,9 +314,10 @@ namespace SLua
             {
                 ua = new LoginVideoCallback((string a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -311,9 +330,10 @@ namespace SLua
             {
                 ua = new MapManager.MapLoadCallback((float a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -326,11 +346,12 @@ namespace SLua
             {
                 ua = new MoveTo.MoveCallBack((Vector3 a1, float a2, int a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -343,10 +364,11 @@ namespace SLua
             {
                 ua = new NBScrollView.endCallBack((string a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -359,10 +381,11 @@ namespace SLua
             {
                 ua = new NBScrollView.updateCallBack((string a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -375,8 +398,9 @@ namespace SLua
             {
                 ua = new PopupFrame.onPointerOutSideClose(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -389,13 +413,14 @@ namespace SLua
             {
                 ua = new RecastNavAgent.EndMoveCallBack((Vector3 a1, float a2, int a3, int a4, bool a5) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     LuaObject.pushValue(l, a4);
                     LuaObject.pushValue(l, a5);
                     ld.pcall(5, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -408,13 +433,14 @@ namespace SLua
             {
                 ua = new RecastNavAgent.FrameMoveCallBack((Vector3 a1, float a2, int a3, int a4, int a5) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     LuaObject.pushValue(l, a4);
                     LuaObject.pushValue(l, a5);
                     ld.pcall(5, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -427,10 +453,11 @@ namespace SLua
             {
                 ua = new RecastNavAgent.MapPointTypeChange((int a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -443,11 +470,12 @@ namespace SLua
             {
                 ua = new RecastNavAgent.MoveDataCallBack((float[] a1, int a2, float a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -460,11 +488,12 @@ namespace SLua
             {
                 ua = new ResourceUpdater.WebCallBack((int a1, int a2, string a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -477,8 +506,9 @@ namespace SLua
             {
                 ua = new ScrollList.InitCompleteCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -491,11 +521,12 @@ namespace SLua
             {
                 ua = new ScrollList.ItemUpdateCallBack((int a1, int a2, int a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -508,11 +539,12 @@ namespace SLua
             {
                 ua = new ScrollPage.PageUpdateCallBack((int a1, int a2, int a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -525,11 +557,12 @@ namespace SLua
             {
                 ua = new ScrollPageTower.PageUpdateCallBack((int a1, int a2, int a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -542,9 +575,10 @@ namespace SLua
             {
                 ua = new SDKCallback((string a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -557,11 +591,12 @@ namespace SLua
             {
                 ua = new SimpleMoveTo.MoveCallBack((Vector3 a1, float a2, int a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -574,8 +609,9 @@ namespace SLua
             {
                 ua = new System.Action(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -588,12 +624,13 @@ namespace SLua
             {
                 ua = new System.Action<CircleItem, int, bool, bool>((CircleItem a1, int a2, bool a3, bool a4) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     LuaObject.pushValue(l, a4);
                     ld.pcall(4, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -606,11 +643,12 @@ namespace SLua
             {
                 ua = new System.Action<CircleItem, int, bool>((CircleItem a1, int a2, bool a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -623,11 +661,12 @@ namespace SLua
             {
                 ua = new System.Action<ListItem, int, bool>((ListItem a1, int a2, bool a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -640,10 +679,11 @@ namespace SLua
             {
                 ua = new System.Action<ListItem, int>((ListItem a1, int a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -656,11 +696,12 @@ namespace SLua
             {
                 ua = new System.Action<RoundItem, int, bool>((RoundItem a1, int a2, bool a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -673,9 +714,10 @@ namespace SLua
             {
                 ua = new System.Action<bool>((bool a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -688,9 +730,10 @@ namespace SLua
             {
                 ua = new System.Action<int>((int a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -703,10 +746,11 @@ namespace SLua
             {
                 ua = new System.Action<float, float>((float a1, float a2) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     ld.pcall(2, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -719,9 +763,10 @@ namespace SLua
             {
                 ua = new System.Action<float>((float a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -734,9 +779,10 @@ namespace SLua
             {
                 ua = new System.Action<string>((string a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -749,11 +795,12 @@ namespace SLua
             {
                 ua = new System.Action<TreeBase, int, bool>((TreeBase a1, int a2, bool a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -766,12 +813,13 @@ namespace SLua
             {
                 ua = new System.Action<TreeBase, int, int, bool>((TreeBase a1, int a2, int a3, bool a4) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     LuaObject.pushValue(l, a4);
                     ld.pcall(4, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -784,9 +832,10 @@ namespace SLua
             {
                 ua = new System.Action<Vector3>((Vector3 a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -799,9 +848,10 @@ namespace SLua
             {
                 ua = new System.AsyncCallback((System.IAsyncResult a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -814,10 +864,12 @@ namespace SLua
             {
                 ua = new System.Func<UnityEngine.UI.ILayoutElement, float>((UnityEngine.UI.ILayoutElement a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
-                    ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
-                    return 0f;
+                    ld.pcall(1, 1);
+                    float ret = (float)LuaDLL.lua_tonumber(l, top + 1);
+                    LuaDLL.lua_settop(l, top);
+                    return ret;
                 });
                 return 0;
             }
@@ -830,9 +882,10 @@ namespace SLua
             {
                 ua = new ToggleGroupListener.ToggleGroupCallback((string a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -845,8 +898,9 @@ namespace SLua
             {
                 ua = new ToggleGroupListener.ToggleGroupClickFunc(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -859,8 +913,9 @@ namespace SLua
             {
                 ua = new UIMoveTo.CompleteCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -873,8 +928,9 @@ namespace SLua
             {
                 ua = new UIMoveTo.FrameCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -887,8 +943,9 @@ namespace SLua
             {
                 ua = new UIRotateTo.CompleteCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -901,8 +958,9 @@ namespace SLua
             {
                 ua = new UIRotateTo.FrameCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -915,8 +973,9 @@ namespace SLua
             {
                 ua = new UIScaleTo.CompleteCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -929,8 +988,9 @@ namespace SLua
             {
                 ua = new UIScaleTo.FrameCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -943,11 +1003,12 @@ namespace SLua
             {
                 ua = new UnityEngine.Application.AdvertisingIdentifierCallback((string a1, bool a2, string a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
                     ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -960,9 +1021,10 @@ namespace SLua
             {
                 ua = new UnityEngine.AudioClip.PCMReaderCallback((float[] a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -975,9 +1037,10 @@ namespace SLua
             {
                 ua = new UnityEngine.AudioClip.PCMSetPositionCallback((int a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -990,9 +1053,10 @@ namespace SLua
             {
                 ua = new UnityEngine.CullingGroup.StateChanged((UnityEngine.CullingGroupEvent a1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     ld.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -1005,8 +1069,9 @@ namespace SLua
             {
                 ua = new UnityEngine.Events.UnityAction(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -1019,8 +1084,9 @@ namespace SLua
             {
                 ua = new UnityEngine.UI.ButtonEx.LongTapCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -1033,8 +1099,9 @@ namespace SLua
             {
                 ua = new UnityEngine.UI.ButtonEx.PointerUpDownCallBack(() =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     ld.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 0;
             }
@@ -1047,12 +1114,14 @@ namespace SLua
             {
                 ua = new UnityEngine.UI.InputField.OnValidateInput((string a1, int a2, char a3) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     LuaObject.pushValue(l, a1);
                     LuaObject.pushValue(l, a2);
                     LuaObject.pushValue(l, a3);
-                    ld.pcall(3, 0);
-                    LuaDLL.lua_settop(l, 0);
-                    return '\0';
+                    ld.pcall(3, 1);
+                    char ret = (char)LuaDLL.lua_tointeger(l, top + 1);
+                    LuaDLL.lua_settop(l, top);
+                    return ret;
                 });
                 return 0;
             }
