@@ -474,6 +474,11 @@ public class Lua_UnityEngine_RectTransform_Auto : SLua.LuaObject
                 Vector3[] fourCornersArray;
                 SLua.LuaObject.checkArray(l, 2, out fourCornersArray);
                 gen_to_be_called.GetLocalCorners(fourCornersArray);
+                for (int i = 0; i < fourCornersArray.Length; i++)
+                {
+                    SLua.LuaObject.pushValue(l, fourCornersArray[i]);
+                    SLua.LuaDLL.lua_rawseti(l, 2, i + 1);
+                }
 
                 return 1;
             }
@@ -507,6 +512,11 @@ public class Lua_UnityEngine_RectTransform_Auto : SLua.LuaObject
                 Vector3[] fourCornersArray;
                 SLua.LuaObject.checkArray(l, 2, out fourCornersArray);
                 gen_to_be_called.GetWorldCorners(fourCornersArray);
+                for (int i = 0; i < fourCornersArray.Length; i++)
+                {
+                    SLua.LuaObject.pushValue(l, fourCornersArray[i]);
+                    SLua.LuaDLL.lua_rawseti(l, 2, i + 1);
+                }
 
                 return 1;
             }
