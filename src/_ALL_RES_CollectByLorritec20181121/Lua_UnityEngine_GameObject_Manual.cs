@@ -342,7 +342,7 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 						gameObject.layer = num2;
 						if (flag)
 						{
-							Transform[] componentsInChildren = gameObject.GetComponentsInChildren<Transform>();
+							Transform[] componentsInChildren = gameObject.GetComponentsInChildren<Transform>(true);
 							for (int i = 0; i < componentsInChildren.Length; i++)
 							{
 								componentsInChildren[i].gameObject.layer = num2;
