@@ -32,6 +32,10 @@ public class Lua_UnityEngine_FrameTimingManager_Auto : LuaObject {
 				UnityEngine.FrameTiming[] a2;
 				checkArray(l,3,out a2);
 				System.UInt32 ret=UnityEngine.FrameTimingManager.GetLatestTimings(a1,a2);
+				for(int i=0;i<a2.Length;i++){
+					pushValue(l,a2[i]);
+					LuaDLL.lua_rawseti(l,3,i+1);
+				}
 				pushValue(l,ret);
 				return 1;
 			}
