@@ -274,6 +274,7 @@ public class ClickGraphic : Graphic, IPointerClickHandler, IPointerDownHandler, 
 
 public class DeadTime : MonoBehaviour
 {
+    [SerializeField]
     private float m_lifetime;
 
     void Start()
