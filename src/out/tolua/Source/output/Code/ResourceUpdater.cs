@@ -624,6 +624,9 @@ public class ResourceUpdater : UnityEngine.MonoBehaviour
                 this.recordUpdateLog("server_res_list.data, times:"+resInfo.downloadInfo.downloadTimes+", respCode:"+request.responseCode+"\n");
 
                 byte[] lzmaBody = request.downloadHandler.data;
+                byte[] totalBody;
+                try
+                {
 
                 SevenZip.Compression.LZMA.Decoder decoder = new SevenZip.Compression.LZMA.Decoder(); 
                 System.IO.MemoryStream inStream = new System.IO.MemoryStream(lzmaBody, 0, lzmaBody.Length);   
@@ -637,8 +640,13 @@ public class ResourceUpdater : UnityEngine.MonoBehaviour
                 decoder.Code(inStream, outStream, inStream.Length, fileLength, null);                
                 outStream.Flush();   
                 inStream.Close();
-                byte[] totalBody = outStream.ToArray();   
+                totalBody = outStream.ToArray();   
                 outStream.Close();
+                }
+                catch (Exception)
+                {
+                    totalBody = new byte[0];
+                }
 
                 string totalBodyMD5 = XStringTools.ToMD5(totalBody);
                 UnityEngine.Debug.Log("resInfo.resMD5:"+resInfo.resMD5+",fileMD5:"+totalBodyMD5);
