@@ -329,6 +329,9 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 				UnityEngine.Vector3[] a5;
 				checkArray(l,6,out a5);
 				self.GetBlendShapeFrameVertices(a1,a2,a3,a4,a5);
+				copyBackVector3Table(l,4,a3);
+				copyBackVector3Table(l,5,a4);
+				copyBackVector3Table(l,6,a5);
 				return 1;
 			}
 
@@ -1834,6 +1837,13 @@ public class Lua_UnityEngine_Mesh_Auto : LuaObject {
 			XLog.LogError(e.Message);       return 0;
 		}
 		return 0;
+	}
+	private static void copyBackVector3Table(IntPtr l, int p, UnityEngine.Vector3[] a) {
+		if(a==null || LuaDLL.lua_type(l,p)!=LuaTypes.LUA_TTABLE) return;
+		for(int i=0;i<a.Length;i++){
+			pushValue(l,a[i]);
+			LuaDLL.lua_rawseti(l,p,i+1);
+		}
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	static public void reg(IntPtr l) {
