@@ -50,7 +50,7 @@ public class CustomLayoutGroup : MonoBehaviour
             }
         }
         if (NeedResizeSelf)
-            (transform as RectTransform).sizeDelta = new Vector2(Mathf.Abs(x) + Size.x / 2, Size.y);
+            (transform as RectTransform).sizeDelta = new Vector2(Mathf.Abs(x) + Size.x / 2 + (i > 1 ? Size.x : 0), Size.y);
     }
 
     private void VerticalLayout() 
