@@ -336,7 +336,7 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 		try
 		{
 			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 3)
+			if (num == 3 && LuaDLL.lua_type(l, 2) != LuaTypes.LUA_TBOOLEAN)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -503,7 +503,7 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 		try
 		{
 			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			if (num == 1 && matchType(l, 2, typeof(UnityEngine.Transform)))
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
