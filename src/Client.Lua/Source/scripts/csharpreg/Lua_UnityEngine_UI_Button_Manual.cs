@@ -30,8 +30,9 @@ public class Lua_UnityEngine_UI_Button_Manual : LuaObject
                 self.onClick.RemoveAllListeners();
                 self.onClick.AddListener(() => 
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     func.pcall(0, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 1;
             }

@@ -28,9 +28,10 @@ public class Lua_UnityEngine_UI_InputField_Manual : LuaObject
                 input.onValueChanged.RemoveAllListeners();
                 input.onValueChanged.AddListener((string arg1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     pushValue(l, arg1);
                     func.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 1;
             }
@@ -62,9 +63,10 @@ public class Lua_UnityEngine_UI_InputField_Manual : LuaObject
                 input.onEndEdit.RemoveAllListeners();
                 input.onEndEdit.AddListener((string arg1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     pushValue(l, arg1);
                     func.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 1;
             }

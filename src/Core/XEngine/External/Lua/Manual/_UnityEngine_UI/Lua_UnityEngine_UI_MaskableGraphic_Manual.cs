@@ -29,9 +29,10 @@ public class Lua_UnityEngine_UI_MaskableGraphic_Manual : LuaObject
                 }
                 graphic.onCullStateChanged.AddListener((bool arg1) =>
                 {
+                    int top = LuaDLL.lua_gettop(l);
                     pushValue(l, arg1);
                     func.pcall(1, 0);
-                    LuaDLL.lua_settop(l, 0);
+                    LuaDLL.lua_settop(l, top);
                 });
                 return 1;
             }
