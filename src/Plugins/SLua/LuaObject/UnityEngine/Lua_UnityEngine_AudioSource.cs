@@ -2563,7 +2563,7 @@ public class Lua_UnityEngine_AudioSource_Auto : LuaObject
 				var ret = self.GetAmbisonicDecoderFloat(a1, out System.Single a2);
 				pushValue(l, ret);
 				pushValue(l, a2);
-				return 1;
+				return 2;
 			}
 
 			return 0;
