@@ -54,7 +54,8 @@ public class SceneTests
             root:SetSizeDelta({x=400, y=300})
             print(tostring(panel:GetRect()) .. ' ' .. tostring(panel:GetLocalPosition()))
             print(tostring(panel:GetOffsetMin()) .. ' ' .. tostring(panel:GetOffsetMax()))
-            print(tostring(RectTransformUtility:ScreenPointToLocalPointInRectangle(panel, {x=15, y=5}, nil, nil)))
+            local inside, point = RectTransformUtility:ScreenPointToLocalPointInRectangle(panel, {x=15, y=5}, nil, nil)
+            print(tostring(inside) .. ' ' .. tostring(point))
             print(tostring(RectTransformUtility:RectangleContainsScreenPoint(panel, {x=-175, y=0})) .. ' '
                 .. tostring(RectTransformUtility:RectangleContainsScreenPoint(panel, {x=-60, y=0})))", maxFrames: 1);
 
@@ -65,7 +66,7 @@ public class SceneTests
             // left edge 10 from the parent's left (-200), 100 wide, still stretched 10 short of top and bottom
             "(x:-50.00, y:-140.00, width:100.00, height:280.00) (-140.00, 0.00, 0.00)",
             "(10.00, 10.00) (110.00, -10.00)",
-            "(155.00, 5.00)",
+            "true (155.00, 5.00)",
             "true false",
         }, run.logs.ToArray());
     }
@@ -97,7 +98,7 @@ public class SceneTests
         var run = GameRunner.Run(@"
             local cube = GameObject:CreatePrimitive(PrimitiveType.Cube)
             cube:GetTransform():SetPosition({x=2, y=0, z=0})
-            print(cube:GetComponent('UnityEngine.MeshFilter'):GetSharedMesh():GetName(), tostring(cube:GetComponent('UnityEngine.BoxCollider') ~= nil))
+            print(cube:GetComponent('UnityEngine.MeshFilter'):GetSharedMesh():GetName(), tostring(cube:GetComponent(BoxCollider) ~= nil))
             print(tostring(cube:GetComponent('UnityEngine.MeshRenderer'):GetBounds()))
             local sphere = GameObject:CreatePrimitive(PrimitiveType.Sphere)
             sphere:GetTransform():SetPosition({x=0, y=3, z=0})
@@ -140,8 +141,10 @@ public class SceneTests
             print(tostring(UnityEngine_Quaternion:MultiplyVector3(q, {x=0, y=0, z=1})) .. ' ' .. tostring(Quaternion:Inverse(q):GetEulerAngles()))
             local r = Rect:MinMaxRect(0, 0, 10, 20)
             print(tostring(r:Contains({x=10, y=5, z=0})) .. ' ' .. tostring(r:Overlaps(Rect:MinMaxRect(9, 19, 30, 30))))
-            print(ColorUtility:ToHtmlStringRGBA({r=1, g=0.5, b=0, a=1}) .. ' ' .. tostring(ColorUtility:TryParseHtmlString('#f80c', nil))
-                .. ' ' .. tostring(ColorUtility:TryParseHtmlString('olive', nil)) .. ' ' .. tostring(ColorUtility:TryParseHtmlString('#12345', nil)))", maxFrames: 1);
+            r:SetX(5)
+            print(tostring(r))
+            local function parse(html) local ok, color = ColorUtility:TryParseHtmlString(html, nil) return ' ' .. tostring(ok) .. ' ' .. tostring(color) end
+            print(ColorUtility:ToHtmlStringRGBA({r=1, g=0.5, b=0, a=1}) .. parse('#f80c') .. parse('olive') .. parse('#12345'))", maxFrames: 1);
 
         Assert.Equal(0, run.luaErrors);
         Assert.Equal(new[]
@@ -149,7 +152,8 @@ public class SceneTests
             "5 (0.00, 0.00, 1.00)",
             "(1.00, 0.00, 0.00) (0.00, 270.00, 0.00)",
             "false true",
-            "FF8000FF RGBA(1.000, 0.533, 0.000, 0.800) RGBA(0.502, 0.502, 0.000, 1.000) RGBA(0.000, 0.000, 0.000, 0.000)",
+            "(x:5.00, y:0.00, width:10.00, height:20.00)",
+            "FF8000FF true RGBA(1.000, 0.533, 0.000, 0.800) true RGBA(0.502, 0.502, 0.000, 1.000) false RGBA(0.000, 0.000, 0.000, 0.000)",
         }, run.logs.ToArray());
     }
 }

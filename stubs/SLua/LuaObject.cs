@@ -246,6 +246,12 @@ namespace SLua
             return ObjectCache.instance.get(userdataId(l, 1));
         }
 
+        // Writes a struct that a binding changed back into the userdata at index 1, which holds its own copy.
+        public static void setBack(IntPtr l, object o)
+        {
+            ObjectCache.instance.setBack(userdataId(l, 1), o);
+        }
+
         public static bool checkType<T>(IntPtr l, int p, out T v)
         {
             v = (T)toType(l, p, typeof(T));
@@ -304,6 +310,14 @@ namespace SLua
                     return o != null && (t.IsInstanceOfType(o) || (isVector(t) && isVector(o.GetType())));
             }
             return false;
+        }
+
+        // True when the values from index from to total match these types in turn.
+        public static bool matchType(IntPtr l, int total, int from, params Type[] t)
+        {
+            if (total - from + 1 != t.Length) return false;
+            for (int i = 0; i < t.Length; i++) if (!matchType(l, from + i, t[i])) return false;
+            return true;
         }
 
         // The value at p as an object of type t; throws when it cannot be one.
