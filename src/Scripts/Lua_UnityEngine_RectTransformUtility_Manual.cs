@@ -13,8 +13,8 @@ public class Lua_UnityEngine_RectTransformUtility_Manual : LuaObject
 	{
 		try
 		{
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 Vector3 arg0;
                 checkType(l, 2, out arg0);
@@ -35,8 +35,8 @@ public class Lua_UnityEngine_RectTransformUtility_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 2)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 2)
             {
                 Canvas arg0;
                 checkType<Canvas>(l, 2, out arg0);
@@ -60,8 +60,8 @@ public class Lua_UnityEngine_RectTransformUtility_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 2)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 2)
             {
                 Canvas arg0;
                 checkType<Canvas>(l, 2, out arg0);
@@ -86,8 +86,8 @@ public class Lua_UnityEngine_RectTransformUtility_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 4)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 4)
             {
                 GameObject rt;
                 checkType<GameObject>(l, 2, out rt);

@@ -17,8 +17,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
                 if (textMeshPro == null)
@@ -43,8 +43,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
 
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
@@ -71,8 +71,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
 
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
@@ -100,8 +100,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
 
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
@@ -128,8 +128,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
                 if (textMeshPro == null)
@@ -156,8 +156,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
                 if (textMeshPro == null)
@@ -182,8 +182,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
                 if (textMeshPro == null)
@@ -208,8 +208,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);
                 if (textMeshPro == null)
@@ -235,8 +235,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num > 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc > 1)
             {
                 TextMeshProUGUI go = (TextMeshProUGUI)checkSelf(l);
                 if (go == null)
@@ -265,8 +265,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num > 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc > 1)
             {
                 TextMeshProUGUI go = (TextMeshProUGUI)checkSelf(l);
                 if (go == null)
@@ -297,8 +297,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
         try
         {
 
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num > 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc > 1)
             {
                 TextMeshProUGUI go = (TextMeshProUGUI)checkSelf(l);
                 if (go == null)
@@ -315,7 +315,7 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
                 checkType(l, 4, out duration);
 
                 string format = "{0}";
-                if (num >= 4)
+                if (argc >= 4)
                 {
                     checkType(l, 5, out format);
                 }
@@ -363,8 +363,8 @@ public class Lua_UnityEngine_TextMeshProUGUI_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
 
                 TextMeshProUGUI textMeshPro = (TextMeshProUGUI)checkSelf(l);

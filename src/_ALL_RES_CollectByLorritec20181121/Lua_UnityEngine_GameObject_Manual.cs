@@ -75,8 +75,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -117,8 +117,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -134,7 +134,7 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 					result = 1;
 				}
 			}
-			else if (num == 2)
+			else if (argc == 2)
 			{
 				GameObject gameObject3 = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject3 == null)
@@ -171,8 +171,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -205,8 +205,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				GameObject original;
 				LuaObject.checkType<GameObject>(l, 2, out original);
@@ -214,7 +214,7 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 				LuaObject.pushValue(l, gameObject);
 				result = 1;
 			}
-			else if (num == 2)
+			else if (argc == 2)
 			{
 				GameObject original2;
 				LuaObject.checkType<GameObject>(l, 2, out original2);
@@ -243,8 +243,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 2)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 2)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				bool active;
@@ -282,8 +282,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -317,8 +317,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 2)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 2)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -371,8 +371,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -428,8 +428,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)
@@ -463,8 +463,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				GameObject gameObject = (GameObject)LuaObject.checkSelf(l);
 				if (gameObject == null)

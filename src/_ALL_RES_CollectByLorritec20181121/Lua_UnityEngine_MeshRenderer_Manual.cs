@@ -16,8 +16,8 @@ public class Lua_UnityEngine_MeshRenderer_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				MeshRenderer meshRenderer = (MeshRenderer)LuaObject.checkSelf(l);
 				if (meshRenderer == null)
@@ -52,8 +52,8 @@ public class Lua_UnityEngine_MeshRenderer_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				MeshRenderer meshRenderer = (MeshRenderer)LuaObject.checkSelf(l);
 				if (meshRenderer == null)
@@ -89,8 +89,8 @@ public class Lua_UnityEngine_MeshRenderer_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				MeshRenderer meshRenderer = (MeshRenderer)LuaObject.checkSelf(l);
 				if (meshRenderer == null)

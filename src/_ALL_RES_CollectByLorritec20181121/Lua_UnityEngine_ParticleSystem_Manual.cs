@@ -16,8 +16,8 @@ public class Lua_UnityEngine_ParticleSystem_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				ParticleSystem particleSystem = (ParticleSystem)LuaObject.checkSelf(l);
 				if (particleSystem == null)
@@ -53,8 +53,8 @@ public class Lua_UnityEngine_ParticleSystem_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				ParticleSystem particleSystem = (ParticleSystem)LuaObject.checkSelf(l);
 				if (particleSystem == null)
@@ -90,8 +90,8 @@ public class Lua_UnityEngine_ParticleSystem_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				ParticleSystem particleSystem = (ParticleSystem)LuaObject.checkSelf(l);
 				if (particleSystem == null)

@@ -16,8 +16,8 @@ public class Lua_UnityEngine_Quaternion_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				Quaternion quaternion;
 				LuaObject.checkType(l, 2, out quaternion);
@@ -43,8 +43,8 @@ public class Lua_UnityEngine_Quaternion_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 2)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 2)
 			{
 				Quaternion lhs;
 				LuaObject.checkType(l, 2, out lhs);

@@ -17,8 +17,8 @@ public class Lua_UnityEngine_RectTransform_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				RectTransform rectTransform = (RectTransform)LuaObject.checkSelf(l);
 				if (rectTransform == null)
@@ -57,8 +57,8 @@ public class Lua_UnityEngine_RectTransform_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num > 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc > 1)
 			{
 				RectTransform rectTransform = (RectTransform)LuaObject.checkSelf(l);
 				if (rectTransform == null)
@@ -73,7 +73,7 @@ public class Lua_UnityEngine_RectTransform_Manual : LuaObject
 					float duration;
 					LuaObject.checkType(l, 3, out duration);
 					bool snapping = false;
-					if (num >= 3)
+					if (argc >= 3)
 					{
 						LuaObject.checkType(l, 4, out snapping);
 					}
@@ -100,8 +100,8 @@ public class Lua_UnityEngine_RectTransform_Manual : LuaObject
 		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num > 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc > 1)
 			{
 				RectTransform rectTransform = (RectTransform)LuaObject.checkSelf(l);
 				if (rectTransform == null)
@@ -116,7 +116,7 @@ public class Lua_UnityEngine_RectTransform_Manual : LuaObject
 					float duration;
 					LuaObject.checkType(l, 3, out duration);
 					bool snapping = false;
-					if (num >= 3)
+					if (argc >= 3)
 					{
 						LuaObject.checkType(l, 4, out snapping);
 					}

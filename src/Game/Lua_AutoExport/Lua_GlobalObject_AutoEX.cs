@@ -14,8 +14,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         GlobalObject instance = GlobalObject.Instance;
         pushValue(l, instance);
@@ -37,8 +37,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         var globalObject = ((GlobalObject) checkSelf(l));
         if (globalObject == null)
@@ -67,8 +67,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         var globalObject = ((GlobalObject) checkSelf(l));
         if (globalObject == null)
@@ -98,8 +98,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         var globalObject = ((GlobalObject) checkSelf(l));
         if (globalObject == null)
@@ -129,8 +129,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         var globalObject = ((GlobalObject) checkSelf(l));
         if (globalObject == null)
@@ -160,8 +160,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         var globalObject = ((GlobalObject) checkSelf(l));
         if (globalObject == null)
@@ -191,8 +191,8 @@ using Object = UnityEngine.Object;
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if (num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if (argc == 0)
       {
         var globalObject = ((GlobalObject) checkSelf(l));
         if (globalObject == null)

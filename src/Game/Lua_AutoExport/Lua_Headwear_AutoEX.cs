@@ -15,8 +15,8 @@ public class Lua_Headwear_AutoEX : LuaObject
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if(num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if(argc == 0)
       {
         var headwear = ((Headwear)checkSelf(l));
         if(headwear == null)
@@ -45,8 +45,8 @@ public class Lua_Headwear_AutoEX : LuaObject
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if(num == 1)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if(argc == 1)
       {
         var headwear = ((Headwear)checkSelf(l));
         if(headwear == null)
@@ -77,8 +77,8 @@ public class Lua_Headwear_AutoEX : LuaObject
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if(num == 0)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if(argc == 0)
       {
         var headwear = ((Headwear)checkSelf(l));
         if(headwear == null)
@@ -107,8 +107,8 @@ public class Lua_Headwear_AutoEX : LuaObject
   {
     try
     {
-      int num = LuaDLL.lua_gettop(l) - 1;
-      if(num == 1)
+      int argc = LuaDLL.lua_gettop(l) - 1;
+      if(argc == 1)
       {
         var headwear = ((Headwear)checkSelf(l));
         if(headwear == null)

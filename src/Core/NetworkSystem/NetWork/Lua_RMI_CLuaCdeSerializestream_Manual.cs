@@ -14,14 +14,14 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = CLuaCdeSerializestream.sharedJSCdeSerializestream(true);
                 LuaObject.pushValue(l, o);
                 return 1;
             }
-            if (num == 1)
+            if (argc == 1)
             {
                 bool flag;
                 LuaObject.checkType(l, 2, out flag);
@@ -76,8 +76,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -105,8 +105,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -133,8 +133,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -162,8 +162,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -190,8 +190,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -219,8 +219,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -247,8 +247,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -276,8 +276,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -304,8 +304,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -333,8 +333,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -361,8 +361,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -390,8 +390,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -418,8 +418,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -447,8 +447,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -475,8 +475,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -504,8 +504,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -532,8 +532,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -561,8 +561,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -589,8 +589,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -618,8 +618,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 0)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 0)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -646,8 +646,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 2)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 2)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -677,8 +677,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 2)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 2)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -706,8 +706,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)
@@ -735,8 +735,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
     {
         try
         {
-            int num = LuaDLL.lua_gettop(l) - 1;
-            if (num == 1)
+            int argc = LuaDLL.lua_gettop(l) - 1;
+            if (argc == 1)
             {
                 CLuaCdeSerializestream o = (CLuaCdeSerializestream) LuaObject.checkSelf(l);
                 if (o == null)

@@ -40,8 +40,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -70,8 +70,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -98,8 +98,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -127,8 +127,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -157,8 +157,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -186,8 +186,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -216,8 +216,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 0)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 0)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -245,8 +245,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -275,8 +275,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -305,8 +305,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -335,8 +335,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 3 && LuaDLL.lua_type(l, 2) != LuaTypes.LUA_TBOOLEAN)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 3 && LuaDLL.lua_type(l, 2) != LuaTypes.LUA_TBOOLEAN)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -355,7 +355,7 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 				return 1;
 			}
 
-			if (num == 3)
+			if (argc == 3)
 			{
 				UnityEngine.CullingGroup cullingGroup2 = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup2 == null)
@@ -374,7 +374,7 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 				return 1;
 			}
 
-			if (num == 4)
+			if (argc == 4)
 			{
 				UnityEngine.CullingGroup cullingGroup3 = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup3 == null)
@@ -410,8 +410,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -441,8 +441,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -472,8 +472,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1)
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -502,8 +502,8 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 	{
 		try
 		{
-			int num = LuaDLL.lua_gettop(l) - 1;
-			if (num == 1 && matchType(l, 2, typeof(UnityEngine.Transform)))
+			int argc = LuaDLL.lua_gettop(l) - 1;
+			if (argc == 1 && matchType(l, 2, typeof(UnityEngine.Transform)))
 			{
 				UnityEngine.CullingGroup cullingGroup = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup == null)
@@ -517,7 +517,7 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 				return 1;
 			}
 
-			if (num == 1)
+			if (argc == 1)
 			{
 				UnityEngine.CullingGroup cullingGroup2 = (UnityEngine.CullingGroup)checkSelf(l);
 				if ((object)cullingGroup2 == null)

@@ -7,8 +7,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int IsInitSuccess(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.IsInitSuccess();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -23,8 +23,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int Init(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.Init();
 				return 1;
 			 }
@@ -38,8 +38,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int Login(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.Login();
 				return 1;
 			 }
@@ -53,8 +53,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int Logout(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.Logout();
 				return 1;
 			 }
@@ -68,8 +68,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SwitchAccount(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.SwitchAccount();
 				return 1;
 			 }
@@ -83,8 +83,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int GetChannel(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				string _GenPinvoke = HjSDK.GetChannel();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -99,8 +99,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int AntiAddictionQuery(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.AntiAddictionQuery();
 				return 1;
 			 }
@@ -114,8 +114,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int HasAntiAddictionQuery(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.HasAntiAddictionQuery();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -130,8 +130,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int Pay(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 11 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 11 ) { 
 			  System.String arg0;
 			  checkType(l,2,out arg0);
 			  System.String arg1;
@@ -167,8 +167,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int IsShowUserCenter(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.IsShowUserCenter();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -183,8 +183,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int EnterUserCenter(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.EnterUserCenter();
 				return 1;
 			 }
@@ -198,8 +198,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int CanOpenBBS(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.CanOpenBBS();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -214,8 +214,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int ShowBBS(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.ShowBBS();
 				return 1;
 			 }
@@ -229,8 +229,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int Other(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.Other();
 				return 1;
 			 }
@@ -244,8 +244,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SendUserInfo(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 9 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 9 ) { 
 			  System.String arg0;
 			  checkType(l,2,out arg0);
 			  System.String arg1;
@@ -277,8 +277,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int InitWELTEVELConfig(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.InitWELTEVELConfig();
 				return 1;
 			 }
@@ -292,8 +292,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int GetWELTEVELConfigJson(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				string _GenPinvoke = HjSDK.GetWELTEVELConfigJson();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -308,8 +308,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int IsCanControlFlowView(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.IsCanControlFlowView();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -324,8 +324,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int CreateFlowView(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.CreateFlowView();
 				return 1;
 			 }
@@ -339,8 +339,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int RemoveFlowView(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.RemoveFlowView();
 				return 1;
 			 }
@@ -354,8 +354,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int HasYSDKVPlayer(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.HasYSDKVPlayer();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -370,8 +370,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int ShowYSDKVPlayer(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.ShowYSDKVPlayer();
 				return 1;
 			 }
@@ -385,8 +385,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int HasWeltevelCostomService(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				bool _GenPinvoke = HjSDK.HasWeltevelCostomService();
 			  pushValue(l, _GenPinvoke);
 				return 1;
@@ -401,8 +401,8 @@ public class Lua_HjSDK_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int WeltevelCostomService(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 0 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 0 ) { 
 				HjSDK.WeltevelCostomService();
 				return 1;
 			 }

@@ -7,8 +7,8 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SetIconChildNode(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 4 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 4 ) { 
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconChildNode:Can't find IconPanel!!!");
@@ -35,8 +35,8 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SetIconNode(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 2 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 2 ) { 
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconNode:Can't find IconPanel!!!");
@@ -49,7 +49,7 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 				self.SetIconNode(arg0,arg1);
 				return 1;
 			 }
-			if( num == 3 ){
+			if( argc == 3 ){
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconNode:Can't find IconPanel!!!");
@@ -64,7 +64,7 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 				self.SetIconNode(arg0,arg1,arg2);
 				return 1;
 			 }
-			if( num == 6 ){
+			if( argc == 6 ){
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconNode:Can't find IconPanel!!!");
@@ -85,7 +85,7 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 				self.SetIconNode(arg0,arg1,arg2,arg3,arg4,arg5);
 				return 1;
 			 }
-			if( num == 7 ){
+			if( argc == 7 ){
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconNode:Can't find IconPanel!!!");
@@ -118,8 +118,8 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SetIconCallback(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 2 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 2 ) { 
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconCallback:Can't find IconPanel!!!");
@@ -142,8 +142,8 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SetIconSize(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 3 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 3 ) { 
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconSize:Can't find IconPanel!!!");
@@ -168,8 +168,8 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SetIconPosition(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 3 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 3 ) { 
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetIconPosition:Can't find IconPanel!!!");
@@ -194,8 +194,8 @@ public class Lua_IconPanel_AutoEX : LuaObject{
 	[UnityEngine.Scripting.PreserveAttribute()]
 	static public int SetPanelCallback(IntPtr l) {
 		 try{
-			int num = LuaDLL.lua_gettop(l)-1;
-			 if( num == 1 ) { 
+			int argc = LuaDLL.lua_gettop(l)-1;
+			 if( argc == 1 ) { 
 			   IconPanel self=(IconPanel)checkSelf(l);
 			   if(self==null){ 
 				   XLog.LogError("SetPanelCallback:Can't find IconPanel!!!");
