@@ -328,24 +328,24 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 				}
 				else
 				{
-					string s;
-					LuaObject.checkType(l, 2, out s);
-					bool flag;
-					LuaObject.checkType(l, 3, out flag);
-					int num2 = LayerMask.NameToLayer(s);
-					if (num2 < 0 || num2 > 31)
+					string layerName;
+					LuaObject.checkType(l, 2, out layerName);
+					bool withChildren;
+					LuaObject.checkType(l, 3, out withChildren);
+					int layer = LayerMask.NameToLayer(layerName);
+					if (layer < 0 || layer > 31)
 					{
 						result = 0;
 					}
 					else
 					{
-						gameObject.layer = num2;
-						if (flag)
+						gameObject.layer = layer;
+						if (withChildren)
 						{
 							Transform[] componentsInChildren = gameObject.GetComponentsInChildren<Transform>(true);
 							for (int i = 0; i < componentsInChildren.Length; i++)
 							{
-								componentsInChildren[i].gameObject.layer = num2;
+								componentsInChildren[i].gameObject.layer = layer;
 							}
 						}
 						result = 1;
@@ -384,8 +384,8 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 				{
 					if (gameObject.transform.parent != null)
 					{
-						float num2 = 0f;
-						int num3 = 0;
+						float activeIndex = 0f;
+						int activeCount = 0;
 						int childCount = gameObject.transform.parent.childCount;
 						for (int i = 0; i < childCount; i++)
 						{
@@ -394,13 +394,13 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 							{
 								if (child == gameObject.transform)
 								{
-									num2 = (float)num3;
+									activeIndex = activeCount;
 									break;
 								}
-								num3++;
+								activeCount++;
 							}
 						}
-						LuaObject.pushValue(l, num2);
+						LuaObject.pushValue(l, activeIndex);
 					}
 					else
 					{

@@ -348,9 +348,9 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 				checkType(l, 2, out visibleCount);
 				int[] array;
 				checkArray(l, 3, out array);
-				int num2;
-				checkType(l, 4, out num2);
-				int value = cullingGroup.QueryIndices(visibleCount, array, num2);
+				int firstIndex;
+				checkType(l, 4, out firstIndex);
+				int value = cullingGroup.QueryIndices(visibleCount, array, firstIndex);
 				pushValue(l, value);
 				return 1;
 			}
@@ -367,9 +367,9 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 				checkType(l, 2, out visible);
 				int[] array2;
 				checkArray(l, 3, out array2);
-				int num3;
-				checkType(l, 4, out num3);
-				int value2 = cullingGroup2.QueryIndices(visible, array2, num3);
+				int firstIndex;
+				checkType(l, 4, out firstIndex);
+				int value2 = cullingGroup2.QueryIndices(visible, array2, firstIndex);
 				pushValue(l, value2);
 				return 1;
 			}
@@ -388,9 +388,9 @@ public class Lua_UnityEngine_CullingGroup_Auto : LuaObject
 				checkType(l, 3, out visibleCount2);
 				int[] array3;
 				checkArray(l, 4, out array3);
-				int num4;
-				checkType(l, 5, out num4);
-				int value3 = cullingGroup3.QueryIndices(visible2, visibleCount2, array3, num4);
+				int firstIndex;
+				checkType(l, 5, out firstIndex);
+				int value3 = cullingGroup3.QueryIndices(visible2, visibleCount2, array3, firstIndex);
 				pushValue(l, value3);
 				return 1;
 			}
