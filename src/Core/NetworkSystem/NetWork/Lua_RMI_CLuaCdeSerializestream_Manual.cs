@@ -23,10 +23,10 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
             }
             if (argc == 1)
             {
-                bool flag;
-                LuaObject.checkType(l, 2, out flag);
-                CLuaCdeSerializestream stream2 = CLuaCdeSerializestream.sharedJSCdeSerializestream(flag);
-                LuaObject.pushValue(l, stream2);
+                bool clear;
+                LuaObject.checkType(l, 2, out clear);
+                CLuaCdeSerializestream stream = CLuaCdeSerializestream.sharedJSCdeSerializestream(clear);
+                LuaObject.pushValue(l, stream);
                 return 1;
             }
             return 0;
@@ -114,8 +114,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                int num2 = o.readSize();
-                LuaObject.pushValue(l, num2);
+                int value = o.readSize();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -142,9 +142,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                short num2 = 0;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeByte(num2);
+                short value = 0;
+                LuaObject.checkType(l, 2, out value);
+                o.writeByte(value);
                 return 1;
             }
             return 0;
@@ -171,8 +171,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                short num2 = o.readByte();
-                LuaObject.pushValue(l, num2);
+                short value = o.readByte();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -228,8 +228,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                bool flag = o.readBool();
-                LuaObject.pushValue(l, flag);
+                bool value = o.readBool();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -256,9 +256,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                short num2 = 0;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeShort(num2);
+                short value = 0;
+                LuaObject.checkType(l, 2, out value);
+                o.writeShort(value);
                 return 1;
             }
             return 0;
@@ -285,8 +285,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                short num2 = o.readShort();
-                LuaObject.pushValue(l, num2);
+                short value = o.readShort();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -313,9 +313,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                int num2 = 0;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeInt(num2);
+                int value = 0;
+                LuaObject.checkType(l, 2, out value);
+                o.writeInt(value);
                 return 1;
             }
             return 0;
@@ -342,8 +342,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                int num2 = o.readInt();
-                LuaObject.pushValue(l, num2);
+                int value = o.readInt();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -370,9 +370,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                double num2 = 0.0;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeLong64(num2);
+                double value = 0.0;
+                LuaObject.checkType(l, 2, out value);
+                o.writeLong64(value);
                 return 1;
             }
             return 0;
@@ -399,8 +399,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                double num2 = o.readLong64();
-                LuaObject.pushValue(l, num2);
+                double value = o.readLong64();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -427,9 +427,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                float num2 = 0f;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeFloat(num2);
+                float value = 0f;
+                LuaObject.checkType(l, 2, out value);
+                o.writeFloat(value);
                 return 1;
             }
             return 0;
@@ -456,8 +456,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                float num2 = o.readFloat();
-                LuaObject.pushValue(l, num2);
+                float value = o.readFloat();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -484,9 +484,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                double num2 = 0.0;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeDouble(num2);
+                double value = 0.0;
+                LuaObject.checkType(l, 2, out value);
+                o.writeDouble(value);
                 return 1;
             }
             return 0;
@@ -513,8 +513,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                double num2 = o.readDouble();
-                LuaObject.pushValue(l, num2);
+                double value = o.readDouble();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -598,9 +598,9 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                int num2 = 0;
-                LuaObject.checkType(l, 2, out num2);
-                o.writeDate(num2);
+                int value = 0;
+                LuaObject.checkType(l, 2, out value);
+                o.writeDate(value);
                 return 1;
             }
             return 0;
@@ -627,8 +627,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                     Debug.LogError("Can't find RMI.CLuaCdeSerializestream!!!");
                     return 0;
                 }
-                int num2 = o.readDate();
-                LuaObject.pushValue(l, num2);
+                int value = o.readDate();
+                LuaObject.pushValue(l, value);
                 return 1;
             }
             return 0;
@@ -746,8 +746,8 @@ public class Lua_RMI_CLuaCdeSerializestream_Manual : LuaObject
                 }
                 string s = null;
                 LuaObject.checkType(l, 2, out s);
-                CLuaCdeSerializestream stream2 = o.readBin(s);
-                LuaObject.pushValue(l, stream2);
+                CLuaCdeSerializestream stream = o.readBin(s);
+                LuaObject.pushValue(l, stream);
                 return 1;
             }
             return 0;
