@@ -27,7 +27,6 @@ namespace SLua
         public static void lua_settop(IntPtr l, int top) { L(l).SetTop(top); }
         public static LuaTypes lua_type(IntPtr l, int p) { return (LuaTypes)(int)L(l).Type(p); }
         public static bool lua_isboolean(IntPtr l, int p) { return L(l).IsBoolean(p); }
-        public static bool lua_istable(IntPtr l, int p) { return L(l).IsTable(p); }
         public static double lua_tonumber(IntPtr l, int p) { return L(l).ToNumber(p); }
         public static long lua_tointeger(IntPtr l, int p) { return L(l).ToInteger(p); }
         public static void lua_rawset(IntPtr l, int p) { L(l).RawSet(p); }

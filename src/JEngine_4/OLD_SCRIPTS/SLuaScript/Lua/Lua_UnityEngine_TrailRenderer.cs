@@ -148,7 +148,7 @@ public class Lua_UnityEngine_TrailRenderer_Auto : LuaObject
                 UnityEngine.Vector3[] a1;
                 checkArray(l,2,out a1);
                 var ret=self.GetPositions(a1);
-                if(LuaDLL.lua_istable(l,2))
+                if(LuaDLL.lua_type(l,2)==LuaTypes.LUA_TTABLE)
                 {
                     for(int i=0;i<ret;i++)
                     {
