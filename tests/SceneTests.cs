@@ -31,11 +31,12 @@ public class SceneTests
             print(string.format('%s %.2f %.2f %.2f', found:GetGameObject():GetName(), p:GetX(), p:GetY(), p:GetZ()))
             print(tostring(found:GetEulerAngles()))
             print('mistake ' .. select('#', found:Translate(1, 2)))
-            print(tostring(found:GetLocalPosition()))", maxFrames: 1);
+            print(tostring(found:GetLocalPosition()))
+            child:SetActiveWithCallback(false, function() print('hidden ' .. tostring(child:GetActiveSelf())) end)", maxFrames: 1);
 
         Assert.Equal(0, run.luaErrors);
         // (1, 2, 3) turned 90 degrees about y lies at (3, 2, -1) from the parent
-        Assert.Equal(new[] { "gun 13.00 2.00 -1.00", "(0.00, 90.00, 45.00)", "mistake 0", "(1.00, 2.00, 3.00)" }, run.logs.ToArray());
+        Assert.Equal(new[] { "gun 13.00 2.00 -1.00", "(0.00, 90.00, 45.00)", "mistake 0", "(1.00, 2.00, 3.00)", "hidden false" }, run.logs.ToArray());
         Assert.Equal(new[] { "expected Vector3 at argument 2, got number" }, run.errors.ToArray());
     }
 

@@ -45,7 +45,14 @@ public class UiTests
             label:SetText('Hello')
             label:SetFontSize(24)
             print(img:GetFillAmount() .. ' ' .. label:GetText() .. ' ' .. label:GetFontSize())
-            print('mistake ' .. select('#', img:SetFillAmount('full')) .. ' ' .. img:GetFillAmount())", maxFrames: 1,
+            print('mistake ' .. select('#', img:SetFillAmount('full')) .. ' ' .. img:GetFillAmount())
+            -- vertical bottom and top; radial 90 bottom left, top left and top right; radial 180 bottom; radial 360 top
+            local origins = 'origins'
+            for _, c in ipairs({{2, 3}, {2, 4}, {3, 1}, {3, 2}, {3, 3}, {4, 3}, {5, 4}}) do
+                img:SetFillConfig(c[1], c[2], true)
+                origins = origins .. ' ' .. img:GetFillOrigin()
+            end
+            print(origins)", maxFrames: 1,
             during: frame => icon = GameObject.Find("icon").GetComponent<Image>());
 
         Assert.Equal(0, run.luaErrors);
@@ -53,7 +60,7 @@ public class UiTests
         Assert.Equal(new[]
         {
             "(40.00, -25.00) (60.00, 40.00)", "(125.00, -25.00) (70.00, 40.00)", "(220.00, -25.00) (80.00, 40.00)",
-            "0.75 Hello 24", "mistake 0 0.75",
+            "0.75 Hello 24", "mistake 0 0.75", "origins 0 1 0 1 2 0 2",
         }, run.logs.ToArray());
         Assert.Equal(new[] { "expected Single at argument 2, got string" }, run.errors.ToArray());
         Assert.Equal(new Color(1f, 0.5f, 0f, 0.25f), icon.color);

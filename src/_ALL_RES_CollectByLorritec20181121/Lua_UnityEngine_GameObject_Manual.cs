@@ -260,6 +260,7 @@ public class Lua_UnityEngine_GameObject_Manual : LuaObject
 				else
 				{
 					gameObject.SetActive(active);
+					luaDelegate.pcall(0, 0);
 					result = 1;
 				}
 			}

@@ -58,12 +58,12 @@ public class Lua_UnityEngine_UI_Image_Manual : LuaObject
                             {
                                 case 3:  // VERTICAL_BOTTON
                                     {
-                                        image.fillOrigin = 1;
+                                        image.fillOrigin = 0;
                                         break;
                                     }
                                 case 4:  // VERTICAL_TOP
                                     {
-                                        image.fillOrigin = 0;
+                                        image.fillOrigin = 1;
                                         break;
                                     }
                             }
@@ -77,17 +77,17 @@ public class Lua_UnityEngine_UI_Image_Manual : LuaObject
                             {
                                 case 1:  // BOTTOM_LEFT
                                     {
-                                        image.fillOrigin = 1;
+                                        image.fillOrigin = 0;
                                         break;
                                     }
                                 case 2:  // TOP_LEFT
                                     {
-                                        image.fillOrigin = 2;
+                                        image.fillOrigin = 1;
                                         break;
                                     }
                                 case 3:  // TOP_RIGHT
                                     {
-                                        image.fillOrigin = 0;
+                                        image.fillOrigin = 2;
                                         break;
                                     }
                                 case 4:  // BOTTOM_RIGHT
@@ -116,12 +116,12 @@ public class Lua_UnityEngine_UI_Image_Manual : LuaObject
                                     }
                                 case 3:  // BOTTON
                                     {
-                                        image.fillOrigin = 2;
+                                        image.fillOrigin = 0;
                                         break;
                                     }
                                 case 4:  // TOP
                                     {
-                                        image.fillOrigin = 0;
+                                        image.fillOrigin = 2;
                                         break;
                                     }
                             }
@@ -145,12 +145,12 @@ public class Lua_UnityEngine_UI_Image_Manual : LuaObject
                                     }
                                 case 3:  // BOTTON
                                     {
-                                        image.fillOrigin = 2;
+                                        image.fillOrigin = 0;
                                         break;
                                     }
                                 case 4:  // TOP
                                     {
-                                        image.fillOrigin = 0;
+                                        image.fillOrigin = 2;
                                         break;
                                     }
 
