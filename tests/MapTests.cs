@@ -158,32 +158,52 @@ public class MapTests
     [Fact]
     public void TheCameraFollowsAnObjectFromAboveWithinTheMap()
     {
+        Vector3 reset = Vector3.zero;
+        float speed = 0;
         var run = GameRunner.Run(@"
-            function follow(controller, hero)
+            function follow(controller, hero, spot)
                 controller:SetFollowObject(hero)
                 print(tostring(controller:GetTransform():GetPosition()))
-            end", 2, frame =>
+                -- a move to another object and back again, twice
+                controller:DoMoveToTransform(spot, 0)
+                controller:DoReset(0)
+                controller:DoReset(0)
+            end", 4, frame =>
         {
             if (frame == 1)
             {
                 LoadMap();
                 var map = new GameObject("map") { tag = "Map" };
                 new GameObject("Background").transform.SetParent(map.transform);
-                new GameObject("bg").transform.SetParent(map.transform.Find("Background"));
+                var bg = new GameObject("bg");
+                bg.transform.SetParent(map.transform.Find("Background"));
+                bg.AddComponent<MeshFilter>();
+                bg.AddComponent<MeshRenderer>().sharedMaterial = new Material(null);
+                bg.AddComponent<MapBgImage>().SetImage(new Texture2D(2, 2), new Vector2(512, 512), 3, 0);
+                speed = bg.GetComponent<MeshRenderer>().material.GetFloat("_speed");
                 var cam = new GameObject("camera");
                 cam.AddComponent<Camera>().orthographicSize = 340;
                 cam.AddComponent<CameraController>();
                 return;
             }
-            var hero = new GameObject("hero");
-            hero.transform.position = new Vector3(980, 0, 100);
             var controller = GameObject.Find("camera").GetComponent<CameraController>();
-            LuaState.main.call(((LuaDelegate)LuaState.main.doString("return follow")).reference, controller, hero);
+            if (frame == 2)
+            {
+                var hero = new GameObject("hero");
+                hero.transform.position = new Vector3(980, 0, 100);
+                var spot = new GameObject("spot");
+                spot.transform.position = new Vector3(500, 0, 900);
+                LuaState.main.call(((LuaDelegate)LuaState.main.doString("return follow")).reference, controller, hero, spot);
+            }
+            reset = controller.transform.position;
         });
 
         // The view (size 340) held inside the map: x half its width from the right edge, z (100 ahead of the hero) its
         // depth from the near edge; then the camera's offset, 3000 back at 35 degrees.
         float x = 1000 - 340f * Screen.width / Screen.height, sin = Mathf.Sin(35 * Mathf.Deg2Rad), cos = Mathf.Cos(35 * Mathf.Deg2Rad);
         Assert.Equal(new[] { new Vector3(x, 3000 * sin, 340 * 1.7434468f - 3000 * cos).ToString() }, run.logs.ToArray());
+        Assert.Equal(run.logs[0], reset.ToString());
+        // the background scrolls at a fifth of its speed
+        Assert.Equal(0.6f, speed);
     }
 }

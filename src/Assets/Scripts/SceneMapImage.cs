@@ -63,7 +63,7 @@ public class MapBgImage : MonoBehaviour
         GetComponent<MeshFilter>().mesh = mesh;
         m_renderer.enabled = true;
         m_renderer.material.mainTexture = texture;
-        m_renderer.material.SetFloat("_speed", speed / 5);
+        m_renderer.material.SetFloat("_speed", speed / 5f);
         m_renderer.material.SetFloat("_rot", Mathf.Deg2Rad * rot);
     }
 

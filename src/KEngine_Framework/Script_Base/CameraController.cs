@@ -60,7 +60,7 @@ public class CameraController : MonoBehaviour
 
                 transform.Rotate(new Vector3(0, 0, 1), m_shakeScreen.GetRotEvaluate(m_shakeTimeRunning));
                 cam_size += m_shakeScreen.GetSizeEvaluate(m_shakeTimeRunning);
-                SetCameraSize(cam_size, true, m_followTransform != null);
+                SetCameraSize(cam_size, true, m_followTransform != null && !m_isDoMove);
             }
         }
         if (pos.y > 0)
@@ -127,7 +127,7 @@ public class CameraController : MonoBehaviour
             MapManager.GetInstance().UpdateMapShowPosition(nowPos, m_showRow, m_showCol);
         }
 
-        if (m_followTransform == null)
+        if (m_followTransform == null || m_isDoMove)
         {
             return;
         }
@@ -186,8 +186,6 @@ public class CameraController : MonoBehaviour
 
     public Tweener DoMoveToTransform(GameObject gObject, float duration)
     {
-        m_followTransform = null;
-        m_followRootTransform = null;
         m_isDoMove = true;
         this.m_lastFollowPos = gObject.transform.position;
         Vector3 followPos = CalcPos(m_lastFollowPos);
@@ -198,8 +196,6 @@ public class CameraController : MonoBehaviour
         //计算跟随位置
         Vector3 followPos = m_followTransform.position + new Vector3(0, 0, 100);
         followPos = m_followRootTransform == null ? followPos : followPos + m_followRootTransform.localPosition;
-        m_followTransform = null;
-        m_followRootTransform = null;
         m_isDoMove = true;
         m_lastFollowPos = followPos;
         Vector3 pos = CalcPos(followPos);
